@@ -1,0 +1,11 @@
+using System;
+using System.Web;
+namespace Web.App
+{
+    public partial class Default : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}

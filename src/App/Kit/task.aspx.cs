@@ -1,0 +1,6 @@
+namespace Web.App.Kit
+{
+    public partial class Task : System.Web.UI.Page
+    {
+    }
+}

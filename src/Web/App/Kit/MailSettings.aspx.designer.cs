@@ -1,0 +1,11 @@
+namespace Web.App.Kit
+{
+    public partial class MailSettings
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::System.Web.UI.WebControls.SqlDataSource SqlDataSource1;
+
+        protected global::System.Web.UI.WebControls.FormView FormView1;
+    }
+}

@@ -1,0 +1,64 @@
+using System.Data.SqlClient;
+using System.Data;
+using System.Web.Security;
+using System.Web.UI.HtmlControls;
+using System.Web.UI;
+using System;
+using System.Web.UI.WebControls;
+using System.Web.Profile;
+
+namespace Web.App.Web.Sys.Admin
+{
+    public partial class Kind : System.Web.UI.Page
+    {
+        protected void FormView1_ItemDeleting(object sender, FormViewDeleteEventArgs e)
+        {
+        }
+
+        protected void FormView1_ItemDeleted(object sender, FormViewDeletedEventArgs e)
+        {
+            SqlDataSource1.Select(DataSourceSelectArguments.Empty);
+            TreeView1.DataBind();
+        }
+
+        protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e)
+        {
+        }
+
+        protected void FormView1_ItemInserted(object sender, FormViewInsertedEventArgs e)
+        {
+            SqlDataSource1.Select(DataSourceSelectArguments.Empty);
+            TreeView1.DataBind();
+        }
+
+        protected void FormView1_ItemUpdated(object sender, FormViewUpdatedEventArgs e)
+        {
+            SqlDataSource1.Select(DataSourceSelectArguments.Empty);
+            TreeView1.DataBind();
+        }
+
+        protected void NameTextBox_Init(object sender, EventArgs e)
+        {
+            ((TextBox)(sender)).Attributes["onkeyup"] = "if(ruta.value=='')ruta.value=pinyin.value(this.value);else ruta.title=pinyin.value(this.value);";
+        }
+
+        protected void Readonly_Init(object sender, EventArgs e)
+        {
+            ((TextBox)sender).Attributes.Add("readonly", "readonly");
+        }
+
+        protected void cbx_Censor_Init(object sender, EventArgs e)
+        {
+            ((CheckBox)(sender)).Attributes["onclick"] = "if(ruta.value=='')ruta.value=pinyin.value(form1.FormView1$tbxName1.value);";
+        }
+
+        protected void OrderNoTextBox_Init(object sender, EventArgs e)
+        {
+            ((TextBox)(sender)).Attributes["onkeypress"] = "return number(event)";
+        }
+
+        protected void InsertButton_Click(object sender, EventArgs e)
+        {
+        }
+    }
+}

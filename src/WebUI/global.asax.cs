@@ -1,0 +1,4 @@
+namespace ASP {
+    public class global_asax : Web.Global {
+    }
+}
