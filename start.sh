@@ -1,10 +1,10 @@
 #!/usr/bin/env bash
 # Starts the site on 127.0.0.1: PostgreSQL (private cluster in .run/pgdata), the SQL Server stand-in,
 # fastcgi-mono-server4 and nginx. Ports: OA_PORT (web, default 8080), OA_FCGI_PORT (9000),
-# OA_PG_PORT (54330); the SQL Server port is the one in src/web.config's ConnWeb.
+# OA_PG_PORT (54330), OA_RUN (run-time folder, .run); the SQL Server port is the one in src/web.config's ConnWeb.
 set -euo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
-run=$root/.run
+run=${OA_RUN:-$root/.run}
 port=${OA_PORT:-8080}
 fcgi=${OA_FCGI_PORT:-9000}
 pgport=${OA_PG_PORT:-54330}

@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Stops what start.sh started.
 root=$(cd "$(dirname "$0")" && pwd)
-run=$root/.run
+run=${OA_RUN:-$root/.run}
 [ -f "$run/nginx.pid" ] && nginx -c "$run/nginx.conf" -s stop 2>/dev/null
 for p in fastcgi sqlserver; do
   [ -f "$run/$p.pid" ] && kill "$(cat "$run/$p.pid")" 2>/dev/null

@@ -17,8 +17,11 @@ public sealed class SiteFixture : IDisposable
     public static readonly string Root = FindRoot();
     public static readonly string BaseUrl = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("OA_PORT") ?? "8080");
 
-    public SiteFixture() => Run("start.sh");
-    public void Dispose() => Run("stop.sh");
+    // OA_TEST_NOSTART=1 runs the tests against a site that is already started.
+    static readonly bool started = Environment.GetEnvironmentVariable("OA_TEST_NOSTART") == null;
+
+    public SiteFixture() { if (started) Run("start.sh"); }
+    public void Dispose() { if (started) Run("stop.sh"); }
 
     static void Run(string script)
     {

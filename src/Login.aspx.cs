@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+
+namespace Web
+{
+    /// <summary>
+    /// 登录页：Membership 验证用户，检查帐号状态，写入会话后进入桌面
+    /// </summary>
+    public class Login : Page
+    {
+        protected HtmlForm form1;
+        protected TextBox tbx_UserName;
+        protected TextBox tbx_Password;
+        protected ImageButton ibtLogin;
+        protected CheckBox cbx_Remember;
+        protected CheckBox cbx_Mobile;
+        protected HyperLink hlkHelp;
+        protected System.Web.UI.WebControls.Image imgQrCode;
+        protected Literal ltl_Notice;
+
+        protected void cbx_Mobile_Init(object sender, EventArgs e)
+        {
+            ((CheckBox)sender).Checked = Request.Browser.IsMobileDevice;
+        }
+
+        protected void ibtLogin_Click(object sender, ImageClickEventArgs e)
+        {
+            string userName = tbx_UserName.Text.Trim();
+            if (userName == "" || tbx_Password.Text == "")
+            {
+                ltl_Notice.Text = "请输入用户名和密码！";
+                return;
+            }
+            if (!Membership.ValidateUser(userName, tbx_Password.Text))
+            {
+                MembershipUser member = Membership.GetUser(userName);
+                ltl_Notice.Text = member != null && member.IsLockedOut ? "该帐号已被锁定，请与管理员联系！"
+                    : member != null && !member.IsApproved ? "该帐号尚未通过审核，请与管理员联系！" : "用户名或密码错误！";
+                return;
+            }
+            DataTable detail = Lib.GetTable("system_UserDetail", "UserId, UserNo, TrueName, Censor", "UserName = '" + userName.Replace("'", "''") + "'");
+            if (detail.Rows.Count == 0 || !Convert.ToBoolean(detail.Rows[0]["Censor"]))
+            {
+                ltl_Notice.Text = "该帐号已被停用，请与管理员联系！";
+                return;
+            }
+            Session["UserId"] = detail.Rows[0]["UserId"];
+            Session["UserNo"] = detail.Rows[0]["UserNo"];
+            Session["LoginType"] = 1;
+            Session["userData"] = UserData(userName, Convert.ToString(detail.Rows[0]["TrueName"]));
+            FormsAuthentication.RedirectFromLoginPage(userName, cbx_Remember.Checked);
+        }
+
+        /// <summary>桌面的用户数据：用户名、姓名，以及用户角色可见的菜单（system_Applications）</summary>
+        private static Dictionary<string, object> UserData(string userName, string trueName)
+        {
+            string[] roles = Roles.GetRolesForUser(userName);
+            var menu = Lib.GetTable("system_Applications", "Code, ParentCode, Name, Url, Target, Number, Expand, Roles", "Enable = 1 ORDER BY Number, Code").Rows.Cast<DataRow>()
+                .Where(row => Convert.ToString(row["Roles"]).Split(',').Select(r => r.Trim()).Where(r => r != "").DefaultIfEmpty("*")
+                    .Any(r => r == "*" || roles.Contains(r, StringComparer.OrdinalIgnoreCase)))
+                .Select(row => new Dictionary<string, object> {
+                    { "Code", row["Code"] }, { "ParentCode", Convert.ToString(row["ParentCode"]) }, { "Name", row["Name"] },
+                    { "Url", Convert.ToString(row["Url"]) }, { "Target", Convert.ToString(row["Target"]) }, { "Number", row["Number"] },
+                    { "Expand", row["Expand"] } })
+                .ToList();
+            return new Dictionary<string, object> { { "UserName", userName }, { "TrueName", trueName }, { "Menu", menu } };
+        }
+    }
+}
