@@ -20,6 +20,10 @@ wait_port() { for _ in $(seq 1 ${3:-120}); do (exec 3<>/dev/tcp/127.0.0.1/$1) 2>
 [ -f "$root/src/bin/Web.dll" ] || dotnet build "$root/Web.csproj" -nologo -v q
 dotnet build "$root/stubs/SqlServer" -c Release -nologo -v q >/dev/null
 
+# A changed schema or seed (db/) starts from a new database.
+dbhash=$(cat "$root"/db/*.sql | sha1sum | cut -c1-40)
+[ "$(cat "$run/db.hash" 2>/dev/null)" = "$dbhash" ] || rm -rf "$run/pgdata"
+echo "$dbhash" >"$run/db.hash"
 if [ ! -f "$run/pgdata/PG_VERSION" ]; then
   runuser -u postgres -- "$pgbin/initdb" -D "$run/pgdata" -U postgres --auth=trust -E UTF8 --locale=C.UTF-8 >"$run/initdb.log"
 fi

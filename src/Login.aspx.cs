@@ -54,7 +54,8 @@ namespace Web
             Session["UserNo"] = detail.Rows[0]["UserNo"];
             Session["LoginType"] = 1;
             Session["userData"] = UserData(userName, Convert.ToString(detail.Rows[0]["TrueName"]));
-            FormsAuthentication.RedirectFromLoginPage(userName, cbx_Remember.Checked);
+            FormsAuthentication.SetAuthCookie(userName, cbx_Remember.Checked);
+            Response.Redirect(Request.QueryString["ReturnUrl"] ?? "App/Default.aspx");
         }
 
         /// <summary>桌面的用户数据：用户名、姓名，以及用户角色可见的菜单（system_Applications）</summary>

@@ -17,10 +17,41 @@ public class FrameTests
     }
 
     [Fact]
-    public async Task DesktopCarriesTheAppTitle()
+    public async Task DefaultSendsASignedInUserToTheDesktop()
     {
-        var b = new Browser();
+        var b = await Browser.SignedIn();
+        await b.Get("/Default.aspx");
+        Assert.EndsWith("App/Default.aspx", b.Response.Headers.Location.ToString());
+    }
+
+    [Fact]
+    public async Task DesktopCarriesTheAppTitleAndTheUsersMenu()
+    {
+        var b = await Browser.SignedIn();
         await b.Get("/App/Default.aspx");
         Assert.Contains("<title>OA 办公自动化系统</title>", b.Html);
+        Assert.Contains("\"UserName\":\"admin\"", b.Html);
+        Assert.Contains("\"Code\":\"SysUser\"", b.Html);
+        Assert.Contains("\"Url\":\"Kit/Money.aspx\"", b.Html);
+    }
+
+    [Fact]
+    public async Task AUserWithoutARoleGetsNoneOfItsEntries()
+    {
+        var b = await Browser.SignedIn("user1", "user123");
+        await b.Get("/App/Default.aspx");
+        Assert.Contains("\"UserName\":\"user1\"", b.Html);
+        Assert.Contains("\"Url\":\"Kit/Money.aspx\"", b.Html);
+        Assert.DoesNotContain("\"Code\":\"SysUser\"", b.Html);
+        Assert.DoesNotContain("Web/News/Adm/List.aspx", b.Html);
+    }
+
+    [Fact]
+    public async Task MainAnswersASignedInUser()
+    {
+        var b = await Browser.SignedIn();
+        await b.Get("/App/Main.aspx");
+        Assert.Equal(HttpStatusCode.OK, b.Response.StatusCode);
+        Assert.Contains("id=\"form1\"", b.Html);
     }
 }

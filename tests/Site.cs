@@ -93,6 +93,14 @@ public sealed class Browser
         return Post(all);
     }
 
+    /// <summary>The full name of the first field or button whose name ends with <paramref name="id"/> (e.g. "tbxName" finds "GridView1$ctl03$tbxName").</summary>
+    public string Name(string id)
+    {
+        var m = Regex.Match(Html, "name=\"([^\"]*\\$" + Regex.Escape(id) + "|" + Regex.Escape(id) + ")\"");
+        Assert.True(m.Success, "no field " + id);
+        return m.Groups[1].Value;
+    }
+
     /// <summary>The fields a browser would send: inputs (checked boxes only, no buttons), selects and text areas.</summary>
     public static Dictionary<string, string> Fields(string html)
     {
@@ -123,5 +131,19 @@ public sealed class Browser
     {
         var m = Regex.Match(tag, "\\s" + name + "=\"([^\"]*)\"", RegexOptions.IgnoreCase);
         return m.Success ? m.Groups[1].Value : null;
+    }
+}
+
+/// <summary>The site's database, for rows that no page writes (T-SQL through ConnWeb, as the site sends it).</summary>
+public static class Db
+{
+    static readonly string connection = Regex.Match(File.ReadAllText(Path.Combine(SiteFixture.Root, "src", "web.config")), "name=\"ConnWeb\"[^>]*connectionString=\"([^\"]*)\"").Groups[1].Value;
+
+    public static object Scalar(string sql)
+    {
+        using var conn = new System.Data.SqlClient.SqlConnection(connection);
+        conn.Open();
+        using var cmd = new System.Data.SqlClient.SqlCommand(sql, conn);
+        return cmd.ExecuteScalar();
     }
 }

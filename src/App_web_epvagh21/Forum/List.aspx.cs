@@ -210,7 +210,7 @@ namespace ASP {
                 " 1) ORDER BY Web_Forum.Id DESC";
             @__ctrl.InsertCommand = "" +
                 "Insert Into Web_Forum (Kind,Subject,Body, Addresser, AddresserText,Title,Url,Ce" +
-                "nsor) Values(@Kind,@Subject,@Body,@Addresser,@AddresserText,@Title,@Ur,@Censor)";
+                "nsor) Values(@Kind,@Subject,@Body,@Addresser,@AddresserText,@Title,@Url,@Censor)";
             this.__BuildControl__control2(@__ctrl.InsertParameters);
             @__ctrl.ConnectionString = System.Convert.ToString(global::System.Web.Compilation.ConnectionStringsExpressionBuilder.GetConnectionString("ConnWeb"), global::System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;

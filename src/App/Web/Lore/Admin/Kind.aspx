@@ -336,7 +336,7 @@
                             <table style="width:100%;">
                                 <tr>
                                     <td>
-                                        <asp:CheckBox ID="cbxCensor" runat="server" Checked='<%# Eval("Censor") %>' Text="生效"
+                                        <asp:CheckBox ID="cbxCensor" runat="server" Checked='<%# Bind("Censor") %>' Text="生效"
                                             TextAlign="Left" OnInit="cbx_Censor_Init" />
                                     </td>
                                     <td style="text-align: left">

@@ -10,7 +10,7 @@ using System.Data.SqlClient;
 
 namespace Web.App.Web.Lore.Admin
 {
-    public partial class Kind : System.Web.UI.Page
+    public partial class Kind : DataSql
     {
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -54,6 +54,7 @@ namespace Web.App.Web.Lore.Admin
             {
                 Page.Alert(Taltalix.Tip.UpdErr);
             }
+            TreeView1.DataBind();
         }
         #region 设置新增
         protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e)
@@ -70,6 +71,7 @@ namespace Web.App.Web.Lore.Admin
                     return;
                 }
             }
+            base.FormView1_ItemInserting(sender, e);
         }
         #endregion
         protected void FormView1_ItemInserted(object sender, FormViewInsertedEventArgs e)
@@ -91,6 +93,7 @@ namespace Web.App.Web.Lore.Admin
             {
                 Page.Alert(Taltalix.Tip.DelErr);
             }            
+            TreeView1.DataBind();
         }
         protected void FormView1_ItemDeleting(object sender, FormViewDeleteEventArgs e)
         {

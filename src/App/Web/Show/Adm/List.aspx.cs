@@ -16,7 +16,7 @@ namespace Web.App.Web.Show.Adm
     ///        日期：2011-01-05
     ///        类名类型：aspx
     ///    </summary>
-    public partial class List : System.Web.UI.Page
+    public partial class List : ListBase
     {
         #region 过程代码
 
@@ -26,7 +26,7 @@ namespace Web.App.Web.Show.Adm
         protected override void OnPreInit(EventArgs e)
         {
             //添加路径解析
-            Web.Lib.SetPageTheme(Context, Page, User.Identity.Name);
+            global::Web.Lib.SetPageTheme(Context, Page, User.Identity.Name);
         }
         #endregion
 

@@ -12,7 +12,7 @@ using System.Web.UI.HtmlControls;
 
 namespace Web.App.Web.Info.Adm
 {
-    public partial class Post : System.Web.UI.Page
+    public partial class Post : global::Web.Web_Page
     {
         #region 窗口事件
         protected void Page_Load(object sender, EventArgs e)

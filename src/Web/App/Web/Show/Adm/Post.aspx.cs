@@ -12,7 +12,7 @@ using System.Data.SqlClient;
 
 namespace Web.App.Web.Show.Adm
 {
-    public partial class Post : System.Web.UI.Page
+    public partial class Post : global::Web.Web_Page
     {
         protected void hdfUser_Init(object sender, EventArgs e)
         {

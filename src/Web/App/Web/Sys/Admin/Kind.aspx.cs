@@ -9,7 +9,7 @@ using System.Web.Profile;
 
 namespace Web.App.Web.Sys.Admin
 {
-    public partial class Kind : System.Web.UI.Page
+    public partial class Kind : DataSql
     {
         protected void FormView1_ItemDeleting(object sender, FormViewDeleteEventArgs e)
         {
@@ -23,6 +23,7 @@ namespace Web.App.Web.Sys.Admin
 
         protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e)
         {
+            base.FormView1_ItemInserting(sender, e);
         }
 
         protected void FormView1_ItemInserted(object sender, FormViewInsertedEventArgs e)
@@ -59,6 +60,7 @@ namespace Web.App.Web.Sys.Admin
 
         protected void InsertButton_Click(object sender, EventArgs e)
         {
+            base.InsertButton_Click(sender, e);
         }
     }
 }

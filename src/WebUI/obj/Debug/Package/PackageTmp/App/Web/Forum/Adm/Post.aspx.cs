@@ -67,11 +67,11 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlHead __BuildControl__control2() {
             System.Web.UI.HtmlControls.HtmlHead __ctrl;
             __ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
-            @global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl1;
+            global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl1;
             @__ctrl1 = this.__BuildControl__control3();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-            @global::System.Web.UI.HtmlControls.HtmlLink @__ctrl2;
+            global::System.Web.UI.HtmlControls.HtmlLink @__ctrl2;
             @__ctrl2 = this.__BuildControl__control4();
             @__parser.AddParsedSubObject(@__ctrl2);
             __ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__Render__control2));
@@ -98,7 +98,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control5(System.Web.UI.WebControls.ParameterCollection __ctrl) {
-            @global::System.Web.UI.WebControls.Parameter @__ctrl1;
+            global::System.Web.UI.WebControls.Parameter @__ctrl1;
             @__ctrl1 = this.__BuildControl__control6();
             __ctrl.Add(@__ctrl1);
         }
@@ -174,28 +174,28 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control7(System.Web.UI.WebControls.ParameterCollection __ctrl) {
-            @global::System.Web.UI.WebControls.Parameter @__ctrl1;
+            global::System.Web.UI.WebControls.Parameter @__ctrl1;
             @__ctrl1 = this.__BuildControl__control8();
             __ctrl.Add(@__ctrl1);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl2;
+            global::System.Web.UI.WebControls.Parameter @__ctrl2;
             @__ctrl2 = this.__BuildControl__control9();
             __ctrl.Add(@__ctrl2);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl3;
+            global::System.Web.UI.WebControls.Parameter @__ctrl3;
             @__ctrl3 = this.__BuildControl__control10();
             __ctrl.Add(@__ctrl3);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl4;
+            global::System.Web.UI.WebControls.Parameter @__ctrl4;
             @__ctrl4 = this.__BuildControl__control11();
             __ctrl.Add(@__ctrl4);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl5;
+            global::System.Web.UI.WebControls.Parameter @__ctrl5;
             @__ctrl5 = this.__BuildControl__control12();
             __ctrl.Add(@__ctrl5);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl6;
+            global::System.Web.UI.WebControls.Parameter @__ctrl6;
             @__ctrl6 = this.__BuildControl__control13();
             __ctrl.Add(@__ctrl6);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl7;
+            global::System.Web.UI.WebControls.Parameter @__ctrl7;
             @__ctrl7 = this.__BuildControl__control14();
             __ctrl.Add(@__ctrl7);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl8;
+            global::System.Web.UI.WebControls.Parameter @__ctrl8;
             @__ctrl8 = this.__BuildControl__control15();
             __ctrl.Add(@__ctrl8);
         }
@@ -307,47 +307,47 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control16(System.Web.UI.WebControls.ParameterCollection __ctrl) {
-            @global::System.Web.UI.WebControls.Parameter @__ctrl1;
+            global::System.Web.UI.WebControls.Parameter @__ctrl1;
             @__ctrl1 = this.__BuildControl__control17();
             __ctrl.Add(@__ctrl1);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl2;
+            global::System.Web.UI.WebControls.Parameter @__ctrl2;
             @__ctrl2 = this.__BuildControl__control18();
             __ctrl.Add(@__ctrl2);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl3;
+            global::System.Web.UI.WebControls.Parameter @__ctrl3;
             @__ctrl3 = this.__BuildControl__control19();
             __ctrl.Add(@__ctrl3);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl4;
+            global::System.Web.UI.WebControls.Parameter @__ctrl4;
             @__ctrl4 = this.__BuildControl__control20();
             __ctrl.Add(@__ctrl4);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl5;
+            global::System.Web.UI.WebControls.Parameter @__ctrl5;
             @__ctrl5 = this.__BuildControl__control21();
             __ctrl.Add(@__ctrl5);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl6;
+            global::System.Web.UI.WebControls.Parameter @__ctrl6;
             @__ctrl6 = this.__BuildControl__control22();
             __ctrl.Add(@__ctrl6);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl7;
+            global::System.Web.UI.WebControls.Parameter @__ctrl7;
             @__ctrl7 = this.__BuildControl__control23();
             __ctrl.Add(@__ctrl7);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl8;
+            global::System.Web.UI.WebControls.Parameter @__ctrl8;
             @__ctrl8 = this.__BuildControl__control24();
             __ctrl.Add(@__ctrl8);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl9;
+            global::System.Web.UI.WebControls.Parameter @__ctrl9;
             @__ctrl9 = this.__BuildControl__control25();
             __ctrl.Add(@__ctrl9);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl10;
+            global::System.Web.UI.WebControls.Parameter @__ctrl10;
             @__ctrl10 = this.__BuildControl__control26();
             __ctrl.Add(@__ctrl10);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl11;
+            global::System.Web.UI.WebControls.Parameter @__ctrl11;
             @__ctrl11 = this.__BuildControl__control27();
             __ctrl.Add(@__ctrl11);
-            @global::System.Web.UI.WebControls.Parameter @__ctrl12;
+            global::System.Web.UI.WebControls.Parameter @__ctrl12;
             @__ctrl12 = this.__BuildControl__control28();
             __ctrl.Add(@__ctrl12);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.QueryStringParameter __BuildControl__control30() {
-            @global::System.Web.UI.WebControls.QueryStringParameter __ctrl;
+            global::System.Web.UI.WebControls.QueryStringParameter __ctrl;
             __ctrl = new global::System.Web.UI.WebControls.QueryStringParameter();
             __ctrl.Name = "Id";
             __ctrl.QueryStringField = "id";
@@ -357,7 +357,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control29(System.Web.UI.WebControls.ParameterCollection __ctrl) {
-            @global::System.Web.UI.WebControls.QueryStringParameter @__ctrl1;
+            global::System.Web.UI.WebControls.QueryStringParameter @__ctrl1;
             @__ctrl1 = this.__BuildControl__control30();
             __ctrl.Add(@__ctrl1);
         }
@@ -400,7 +400,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.HiddenField __BuildControlhdfId() {
-            @global::System.Web.UI.WebControls.HiddenField @__ctrl;
+            global::System.Web.UI.WebControls.HiddenField @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.HiddenField();
             this.hdfId = @__ctrl;
             @__ctrl.ID = "hdfId";
@@ -418,7 +418,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControl__control32() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -444,7 +444,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.DropDownList __BuildControl__control33() {
-            @global::System.Web.UI.WebControls.DropDownList @__ctrl;
+            global::System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -471,7 +471,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControl__control34() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -496,7 +496,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.CheckBox __BuildControl__control35() {
-            @global::System.Web.UI.WebControls.CheckBox @__ctrl;
+            global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -521,7 +521,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Button __BuildControl__control36() {
-            @global::System.Web.UI.WebControls.Button @__ctrl;
+            global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -538,7 +538,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControl__control37() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -611,38 +611,38 @@ namespace ASP {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                <dl class=\"dl form_head\">\r\n                    <dt " +
                         "class=\"pct30\">主题："));
-            @global::System.Web.UI.WebControls.TextBox @__ctrl1;
+            global::System.Web.UI.WebControls.TextBox @__ctrl1;
             @__ctrl1 = this.__BuildControl__control32();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </dt>\r\n                    <dt class=\"pct30\">\r" +
                         "\n                        类别："));
-            @global::System.Web.UI.WebControls.DropDownList @__ctrl2;
+            global::System.Web.UI.WebControls.DropDownList @__ctrl2;
             @__ctrl2 = this.__BuildControl__control33();
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                </dt>\r\n                <dt>\r\n          " +
                         "          序号："));
-            @global::System.Web.UI.WebControls.TextBox @__ctrl3;
+            global::System.Web.UI.WebControls.TextBox @__ctrl3;
             @__ctrl3 = this.__BuildControl__control34();
             @__parser.AddParsedSubObject(@__ctrl3);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n                    "));
-            @global::System.Web.UI.WebControls.CheckBox @__ctrl4;
+            global::System.Web.UI.WebControls.CheckBox @__ctrl4;
             @__ctrl4 = this.__BuildControl__control35();
             @__parser.AddParsedSubObject(@__ctrl4);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </dt>\r\n                    <dd>\r\n            " +
                         "        "));
-            @global::System.Web.UI.WebControls.Button @__ctrl5;
+            global::System.Web.UI.WebControls.Button @__ctrl5;
             @__ctrl5 = this.__BuildControl__control36();
             @__parser.AddParsedSubObject(@__ctrl5);
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(59792, 423, false));
-            @global::System.Web.UI.WebControls.TextBox @__ctrl6;
+            global::System.Web.UI.WebControls.TextBox @__ctrl6;
             @__ctrl6 = this.__BuildControl__control37();
             @__parser.AddParsedSubObject(@__ctrl6);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
-            @global::System.Web.UI.WebControls.HiddenField @__ctrl7;
+            global::System.Web.UI.WebControls.HiddenField @__ctrl7;
             @__ctrl7 = this.__BuildControl__control38();
             @__parser.AddParsedSubObject(@__ctrl7);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
-            @global::System.Web.UI.WebControls.HiddenField @__ctrl8;
+            global::System.Web.UI.WebControls.HiddenField @__ctrl8;
             @__ctrl8 = this.__BuildControl__control39();
             @__parser.AddParsedSubObject(@__ctrl8);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
@@ -691,7 +691,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControl__control41() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -717,7 +717,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.DropDownList __BuildControl__control42() {
-            @global::System.Web.UI.WebControls.DropDownList @__ctrl;
+            global::System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -746,7 +746,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControl__control43() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -771,7 +771,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.CheckBox __BuildControl__control44() {
-            @global::System.Web.UI.WebControls.CheckBox @__ctrl;
+            global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -796,7 +796,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Button __BuildControl__control45() {
-            @global::System.Web.UI.WebControls.Button @__ctrl;
+            global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -813,7 +813,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControl__control46() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -886,38 +886,38 @@ namespace ASP {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                <dl class=\"dl form_head\">\r\n                    <dt " +
                         "class=\"pct30\">主题："));
-            @global::System.Web.UI.WebControls.TextBox @__ctrl1;
+            global::System.Web.UI.WebControls.TextBox @__ctrl1;
             @__ctrl1 = this.__BuildControl__control41();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </dt>\r\n                    <dt class=\"pct30\">\r" +
                         "\n                        类别："));
-            @global::System.Web.UI.WebControls.DropDownList @__ctrl2;
+            global::System.Web.UI.WebControls.DropDownList @__ctrl2;
             @__ctrl2 = this.__BuildControl__control42();
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                </dt>\r\n                <dt>\r\n          " +
                         "          序号："));
-            @global::System.Web.UI.WebControls.TextBox @__ctrl3;
+            global::System.Web.UI.WebControls.TextBox @__ctrl3;
             @__ctrl3 = this.__BuildControl__control43();
             @__parser.AddParsedSubObject(@__ctrl3);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n                        "));
-            @global::System.Web.UI.WebControls.CheckBox @__ctrl4;
+            global::System.Web.UI.WebControls.CheckBox @__ctrl4;
             @__ctrl4 = this.__BuildControl__control44();
             @__parser.AddParsedSubObject(@__ctrl4);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </dt>\r\n                    <dd>\r\n       " +
                         "                 "));
-            @global::System.Web.UI.WebControls.Button @__ctrl5;
+            global::System.Web.UI.WebControls.Button @__ctrl5;
             @__ctrl5 = this.__BuildControl__control45();
             @__parser.AddParsedSubObject(@__ctrl5);
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(60215, 422, false));
-            @global::System.Web.UI.WebControls.TextBox @__ctrl6;
+            global::System.Web.UI.WebControls.TextBox @__ctrl6;
             @__ctrl6 = this.__BuildControl__control46();
             @__parser.AddParsedSubObject(@__ctrl6);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
-            @global::System.Web.UI.WebControls.HiddenField @__ctrl7;
+            global::System.Web.UI.WebControls.HiddenField @__ctrl7;
             @__ctrl7 = this.__BuildControl__control47();
             @__parser.AddParsedSubObject(@__ctrl7);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
-            @global::System.Web.UI.WebControls.HiddenField @__ctrl8;
+            global::System.Web.UI.WebControls.HiddenField @__ctrl8;
             @__ctrl8 = this.__BuildControl__control48();
             @__parser.AddParsedSubObject(@__ctrl8);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
@@ -966,7 +966,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Literal __BuildControl__control50() {
-            @global::System.Web.UI.WebControls.Literal @__ctrl;
+            global::System.Web.UI.WebControls.Literal @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Literal();
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "Literal1";
@@ -985,7 +985,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Literal __BuildControl__control51() {
-            @global::System.Web.UI.WebControls.Literal @__ctrl;
+            global::System.Web.UI.WebControls.Literal @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Literal();
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "Literal3";
@@ -1004,7 +1004,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Literal __BuildControl__control52() {
-            @global::System.Web.UI.WebControls.Literal @__ctrl;
+            global::System.Web.UI.WebControls.Literal @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Literal();
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "Literal2";
@@ -1023,7 +1023,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Literal __BuildControl__control53() {
-            @global::System.Web.UI.WebControls.Literal @__ctrl;
+            global::System.Web.UI.WebControls.Literal @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Literal();
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "Literal6";
@@ -1042,7 +1042,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Literal __BuildControl__control54() {
-            @global::System.Web.UI.WebControls.Literal @__ctrl;
+            global::System.Web.UI.WebControls.Literal @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Literal();
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "Literal4";
@@ -1061,7 +1061,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Literal __BuildControl__control55() {
-            @global::System.Web.UI.WebControls.Literal @__ctrl;
+            global::System.Web.UI.WebControls.Literal @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Literal();
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "Literal5";
@@ -1080,7 +1080,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControl__control56() {
-            @global::System.Web.UI.WebControls.Label @__ctrl;
+            global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -1103,7 +1103,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControl__control57() {
-            @global::System.Web.UI.WebControls.Label @__ctrl;
+            global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -1122,7 +1122,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Literal __BuildControl__control58() {
-            @global::System.Web.UI.WebControls.Literal @__ctrl;
+            global::System.Web.UI.WebControls.Literal @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Literal();
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "ltlComment";
@@ -1140,7 +1140,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControl__control59() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -1153,7 +1153,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.CheckBox __BuildControl__control60() {
-            @global::System.Web.UI.WebControls.CheckBox @__ctrl;
+            global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -1173,7 +1173,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Button __BuildControl__control61() {
-            @global::System.Web.UI.WebControls.Button @__ctrl;
+            global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -1186,7 +1186,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.RequiredFieldValidator __BuildControl__control62() {
-            @global::System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            global::System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.RequiredFieldValidator();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -1199,7 +1199,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ValidationSummary __BuildControl__control63() {
-            @global::System.Web.UI.WebControls.ValidationSummary @__ctrl;
+            global::System.Web.UI.WebControls.ValidationSummary @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ValidationSummary();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -1215,62 +1215,62 @@ namespace ASP {
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                <ol class=\"ol pct100\">\r\n                    <li" +
                         " class=\"form_head aligncenter\" style=\"margin:0\">\r\n                  " +
                         "      "));
-            @global::System.Web.UI.WebControls.Literal @__ctrl1;
+            global::System.Web.UI.WebControls.Literal @__ctrl1;
             @__ctrl1 = this.__BuildControl__control50();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
-            @global::System.Web.UI.WebControls.Literal @__ctrl2;
+            global::System.Web.UI.WebControls.Literal @__ctrl2;
             @__ctrl2 = this.__BuildControl__control51();
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
-            @global::System.Web.UI.WebControls.Literal @__ctrl3;
+            global::System.Web.UI.WebControls.Literal @__ctrl3;
             @__ctrl3 = this.__BuildControl__control52();
             @__parser.AddParsedSubObject(@__ctrl3);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
-            @global::System.Web.UI.WebControls.Literal @__ctrl4;
+            global::System.Web.UI.WebControls.Literal @__ctrl4;
             @__ctrl4 = this.__BuildControl__control53();
             @__parser.AddParsedSubObject(@__ctrl4);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
-            @global::System.Web.UI.WebControls.Literal @__ctrl5;
+            global::System.Web.UI.WebControls.Literal @__ctrl5;
             @__ctrl5 = this.__BuildControl__control54();
             @__parser.AddParsedSubObject(@__ctrl5);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
-            @global::System.Web.UI.WebControls.Literal @__ctrl6;
+            global::System.Web.UI.WebControls.Literal @__ctrl6;
             @__ctrl6 = this.__BuildControl__control55();
             @__parser.AddParsedSubObject(@__ctrl6);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </li>\r\n                     <li" +
                         " class=\"aligncenter\">\r\n                        "));
-            @global::System.Web.UI.WebControls.Label @__ctrl7;
+            global::System.Web.UI.WebControls.Label @__ctrl7;
             @__ctrl7 = this.__BuildControl__control56();
             @__parser.AddParsedSubObject(@__ctrl7);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </li>\r\n                    <li>"));
-            @global::System.Web.UI.WebControls.Label @__ctrl8;
+            global::System.Web.UI.WebControls.Label @__ctrl8;
             @__ctrl8 = this.__BuildControl__control57();
             @__parser.AddParsedSubObject(@__ctrl8);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</li>\r\n                    <li class=\"box aligncenter\" style=\"ma" +
                         "rgin:0\">回复信息：</li>\r\n                    <li>"));
-            @global::System.Web.UI.WebControls.Literal @__ctrl9;
+            global::System.Web.UI.WebControls.Literal @__ctrl9;
             @__ctrl9 = this.__BuildControl__control58();
             @__parser.AddParsedSubObject(@__ctrl9);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</li>\r\n                    <li class=\"aligncenter\">\r\n          " +
                         "              "));
-            @global::System.Web.UI.WebControls.TextBox @__ctrl10;
+            global::System.Web.UI.WebControls.TextBox @__ctrl10;
             @__ctrl10 = this.__BuildControl__control59();
             @__parser.AddParsedSubObject(@__ctrl10);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
-            @global::System.Web.UI.WebControls.CheckBox @__ctrl11;
+            global::System.Web.UI.WebControls.CheckBox @__ctrl11;
             @__ctrl11 = this.__BuildControl__control60();
             @__parser.AddParsedSubObject(@__ctrl11);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        &nbsp;"));
-            @global::System.Web.UI.WebControls.Button @__ctrl12;
+            global::System.Web.UI.WebControls.Button @__ctrl12;
             @__ctrl12 = this.__BuildControl__control61();
             @__parser.AddParsedSubObject(@__ctrl12);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
-            @global::System.Web.UI.WebControls.RequiredFieldValidator @__ctrl13;
+            global::System.Web.UI.WebControls.RequiredFieldValidator @__ctrl13;
             @__ctrl13 = this.__BuildControl__control62();
             @__parser.AddParsedSubObject(@__ctrl13);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
-            @global::System.Web.UI.WebControls.ValidationSummary @__ctrl14;
+            global::System.Web.UI.WebControls.ValidationSummary @__ctrl14;
             @__ctrl14 = this.__BuildControl__control63();
             @__parser.AddParsedSubObject(@__ctrl14);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </li>\r\n                </ol>\r\n            "));
@@ -1308,7 +1308,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.FormView __BuildControlFormView1() {
-            @global::System.Web.UI.WebControls.FormView @__ctrl;
+            global::System.Web.UI.WebControls.FormView @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.FormView();
             this.FormView1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
@@ -1337,22 +1337,22 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
-            @global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
             this.form1 = @__ctrl;
             @__ctrl.ID = "form1";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onsubmit", "return parent.onForm(window.frameElement.contentWindow, \'form1\')");
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
-            @global::System.Web.UI.WebControls.SqlDataSource @__ctrl1;
+            global::System.Web.UI.WebControls.SqlDataSource @__ctrl1;
             @__ctrl1 = this.__BuildControlSqlDataSource1();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
-            @global::System.Web.UI.WebControls.HiddenField @__ctrl2;
+            global::System.Web.UI.WebControls.HiddenField @__ctrl2;
             @__ctrl2 = this.__BuildControlhdfId();
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
-            @global::System.Web.UI.WebControls.FormView @__ctrl3;
+            global::System.Web.UI.WebControls.FormView @__ctrl3;
             @__ctrl3 = this.__BuildControlFormView1();
             @__parser.AddParsedSubObject(@__ctrl3);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
@@ -1360,15 +1360,15 @@ namespace ASP {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControlTree(@global::ASP.app_web_forum_adm_post_aspx @__ctrl) {
+        private void __BuildControlTree(global::ASP.app_web_forum_adm_post_aspx @__ctrl) {
             this.InitializeCulture();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<!DOCTYPE html>\r\n\r\n<html>\r\n"));
-            @global::System.Web.UI.HtmlControls.HtmlHead @__ctrl1;
+            global::System.Web.UI.HtmlControls.HtmlHead @__ctrl1;
             @__ctrl1 = this.__BuildControl__control2();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<body>\r\n    "));
-            @global::System.Web.UI.HtmlControls.HtmlForm @__ctrl2;
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl2;
             @__ctrl2 = this.__BuildControlform1();
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));

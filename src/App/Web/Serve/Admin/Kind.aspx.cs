@@ -1,0 +1,16 @@
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+
+namespace Web.App.Web.Serve.Admin
+{
+    /// <summary>
+    /// 服务分类（Web_ServeKind）：处理程序在基类 DataSql
+    /// </summary>
+    public partial class Kind : DataSql
+    {
+        protected HtmlForm form1;
+        protected SqlDataSource SqlDataSource1;
+        protected TreeView TreeView1;
+        protected FormView FormView1;
+    }
+}

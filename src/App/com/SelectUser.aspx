@@ -1,0 +1,33 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="SelectUser.aspx.cs" Inherits="Web.App.Common.SelectUser" %>
+
+<html>
+<head runat="server">
+    <title></title>
+    <script type="text/javascript" src="../../js/js/hrSoft.js"></script>
+    <script type="text/javascript">
+        // 打开时勾选字段中已有的用户
+        if (location.search.indexOf("check=") < 0 && parent.popupArgs && parent.popupArgs()[0])
+            location.replace("SelectUser.aspx?check=" + encodeURIComponent(parent.popupArgs()[0]));
+    </script>
+</head>
+<body>
+    <form id="form1" runat="server" defaultbutton="btnSearch">
+        <div style="width:100%;height: 92%;overflow:auto;">
+            <asp:TreeView ID="TreeView1" runat="server" Font-Names="Arial" ShowLines="True" ExpandDepth="2"
+                OnClick="SetCheckBoxState()">
+                <SelectedNodeStyle BackColor="#E0E0E0" />
+                <NodeStyle HorizontalPadding="10px" ForeColor="Black" Font-Size="12px" />
+                <Nodes>
+                    <asp:TreeNode Text="全部用户" SelectAction="Expand" ShowCheckBox="False" Value="*"></asp:TreeNode>
+                </Nodes>
+            </asp:TreeView>
+        </div>
+        <div style="font-size:12px;padding:3px">
+            <asp:Button ID="btn_Clear" runat="server" Text="全清" ForeColor="Red" OnClientClick="ClearCheckbox();return false;" />
+            <asp:TextBox ID="tbx_Keyword" runat="server" ToolTip="请输入用户姓名或帐号进行查询" Width="80px"></asp:TextBox>
+            <asp:Button ID="btnSearch" runat="server" Text="搜索" OnClick="btn_Search_Click" />
+            <asp:Button ID="btn_Ok" runat="server" Text="确定" OnClick="btn_Save_Click" />
+        </div>
+    </form>
+</body>
+</html>
