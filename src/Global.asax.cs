@@ -1,6 +1,11 @@
 using System;
+using System.Collections;
+using System.Collections.Specialized;
 using System.Configuration;
+using System.Reflection;
 using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
 
 namespace Web
 {
@@ -12,6 +17,37 @@ namespace Web
         protected void Application_Start(object sender, EventArgs e)
         {
             Application["AppTitle"] = ConfigurationManager.AppSettings["AppTitle"];
+        }
+
+        /// <summary>
+        /// 补上 Mono 与 .NET 数据控件的两处差异（页面按 .NET 的行为编写）：
+        /// 1. 重新绑定前 .NET 清除子控件的视图状态，Mono 没有，新行会载入旧行的状态而出错；
+        /// 2. Mono 的 GridView 更新行时把 DataKeyNames 中的字段从新值里去掉了（.NET 保留它们），
+        ///    而页面在编辑行里绑定这些字段（如 DataKeyNames="Id,Name" 时编辑 Name）。
+        /// </summary>
+        protected void Application_PreRequestHandlerExecute(object sender, EventArgs e)
+        {
+            Page page = Context.Handler as Page;
+            if (page != null) page.InitComplete += delegate { FixDataControls(page); };
+        }
+
+        private static readonly FieldInfo pendingViewState = typeof(Control).GetField("pendingVS", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        private static void FixDataControls(Control control)
+        {
+            if (control is CompositeDataBoundControl && pendingViewState != null) control.DataBinding += delegate { pendingViewState.SetValue(control, null); };
+            if (control is GridView) ((GridView)control).RowUpdating += GridView_RowUpdating;
+            if (control.HasControls()) foreach (Control child in control.Controls) FixDataControls(child);
+        }
+
+        private static void GridView_RowUpdating(object sender, GridViewUpdateEventArgs e)
+        {
+            GridViewRow row = ((GridView)sender).Rows[e.RowIndex];
+            OrderedDictionary values = new OrderedDictionary();
+            foreach (TableCell cell in row.Cells)
+                if (cell is DataControlFieldCell) ((DataControlFieldCell)cell).ContainingField.ExtractValuesFromCell(values, (DataControlFieldCell)cell, row.RowState, false);
+            foreach (DictionaryEntry value in values)
+                if (!e.NewValues.Contains(value.Key)) e.NewValues[value.Key] = value.Value;
         }
     }
 }

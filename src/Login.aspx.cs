@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Web.Profile;
 using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
@@ -54,6 +55,11 @@ namespace Web
             Session["UserNo"] = detail.Rows[0]["UserNo"];
             Session["LoginType"] = 1;
             Session["userData"] = UserData(userName, Convert.ToString(detail.Rows[0]["TrueName"]));
+            ProfileBase profile = ProfileBase.Create(userName);
+            profile["UserID"] = Convert.ToString(detail.Rows[0]["UserId"]);
+            profile["Addresser"] = userName;
+            profile["AddresserText"] = Convert.ToString(detail.Rows[0]["TrueName"]);
+            profile.Save();
             FormsAuthentication.SetAuthCookie(userName, cbx_Remember.Checked);
             Response.Redirect(Request.QueryString["ReturnUrl"] ?? "App/Default.aspx");
         }

@@ -43,7 +43,7 @@ public class ListTests
         Assert.Contains(u + "甲", b.Html); Assert.Contains(u + "乙", b.Html);
         await b.PostBack("ddl_Kind", "", new() { ["cbl_Limit$0"] = null });
         Assert.Contains(u + "甲", b.Html); Assert.DoesNotContain(u + "乙", b.Html);
-        await b.Post(new() { ["ddl_Kind"] = "*全部分类", ["cbl_Limit$0"] = "%", ["tbx_Keyword"] = u + "乙", ["btnSearch"] = "搜索" });
+        await b.Post(new() { ["cbl_Limit$0"] = "%", ["tbx_Keyword"] = u + "乙", ["btnSearch"] = "搜索" });
         Assert.DoesNotContain(u + "甲", b.Html); Assert.Contains(u + "乙", b.Html);
 
         await b.Post(new() { ["tbx_Keyword"] = u, ["btnSearch"] = "搜索" });

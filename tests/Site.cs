@@ -93,13 +93,18 @@ public sealed class Browser
         return Post(all);
     }
 
-    /// <summary>The full name of the first field or button whose name ends with <paramref name="id"/> (e.g. "tbxName" finds "GridView1$ctl03$tbxName").</summary>
+    /// <summary>The full name of the first field, button or postback link whose name ends with <paramref name="id"/>
+    /// (e.g. "tbxName" finds "GridView1$ctl03$tbxName").</summary>
     public string Name(string id)
     {
-        var m = Regex.Match(Html, "name=\"([^\"]*\\$" + Regex.Escape(id) + "|" + Regex.Escape(id) + ")\"");
+        var m = Regex.Match(Html, "(?:name=\"|__doPostBack\\(&#39;)([^\"&]*\\$" + Regex.Escape(id) + "|" + Regex.Escape(id) + ")(?:\"|&#39;)");
         Assert.True(m.Success, "no field " + id);
         return m.Groups[1].Value;
     }
+
+    /// <summary>The naming container of the grid row that shows <paramref name="text"/> (e.g. "GridView1$ctl03$").</summary>
+    public string Row(string text) =>
+        Regex.Match(Html, "<tr(?:(?!<tr).)*?" + Regex.Escape(text) + @"(?:(?!<tr).)*?name=""([^""]*\$ctl\d+\$)", RegexOptions.Singleline).Groups[1].Value;
 
     /// <summary>The fields a browser would send: inputs (checked boxes only, no buttons), selects and text areas.</summary>
     public static Dictionary<string, string> Fields(string html)

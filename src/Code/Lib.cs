@@ -32,6 +32,24 @@ namespace Web
             return dt.Rows.Count == 0 ? "" : dt.Rows[0][0];
         }
 
+        /// <summary>带参数的查询 sql 的第一行第一列（结果表名 table），无记录时为空串</summary>
+        public static string GetField(string sql, SqlParameter[] paras, string table)
+        {
+            DataTable dt = new DataTable(table);
+            using (SqlDataAdapter da = new SqlDataAdapter(sql, Get_ConnString()))
+            {
+                da.SelectCommand.Parameters.AddRange(paras);
+                da.Fill(dt);
+            }
+            return dt.Rows.Count == 0 ? "" : Convert.ToString(dt.Rows[0][0]);
+        }
+
+        /// <summary>服务器当前时间</summary>
+        public static DateTime Now
+        {
+            get { return DateTime.Now; }
+        }
+
         /// <summary>分类／代码表中启用（Censor = 1）的行（Code, Name），按 Code 排序；code 为上级代码前缀（"" 为全部）</summary>
         public static DataView MyCode(string table, string code)
         {

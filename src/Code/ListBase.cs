@@ -71,6 +71,16 @@ namespace Web
         }
 
         /// <summary>
+        /// 表格底条（分页、移动到…、批量删除）只有一页时也显示
+        /// </summary>
+        protected override void OnPreRenderComplete(EventArgs e)
+        {
+            base.OnPreRenderComplete(e);
+            GridView gridView = FindControl("GridView1") as GridView;
+            if (gridView != null && gridView.BottomPagerRow != null) gridView.BottomPagerRow.Visible = true;
+        }
+
+        /// <summary>
         /// 表头“全选”复选框调用的 CheckAll(this)：勾选／取消各行可用的 cbxCheck
         /// </summary>
         protected override void OnPreRender(EventArgs e)
@@ -90,17 +100,18 @@ namespace Web
         }
 
         /// <summary>
-        /// 初始化SQL数据源：查询时把本次的查询参数值记入参数的 DefaultValue，供页面的统计查询使用
+        /// 初始化SQL数据源：在绑定前（LoadComplete）把各查询参数当前的控件值记入参数的 DefaultValue，供页面的统计查询使用
         /// </summary>
         protected void InitSqlDataSource()
         {
             SqlDataSource dataSource = (SqlDataSource)FindControl("SqlDataSource1");
-            dataSource.Selecting += delegate (object sender, SqlDataSourceSelectingEventArgs e)
+            LoadComplete += delegate (object sender, EventArgs e)
             {
                 foreach (Parameter parameter in dataSource.SelectParameters)
                 {
-                    System.Data.Common.DbParameter value = e.Command.Parameters["@" + parameter.Name];
-                    parameter.DefaultValue = Convert.ToString(value.Value == DBNull.Value ? null : value.Value);
+                    ControlParameter control = parameter as ControlParameter;
+                    if (control != null)
+                        control.DefaultValue = Convert.ToString(DataBinder.Eval(dataSource.NamingContainer.FindControl(control.ControlID), control.PropertyName));
                 }
             };
         }

@@ -16,10 +16,25 @@ namespace Web
             get { return new ProfileCommon(Context.Profile); }
         }
 
+        /// <summary>当前登录用户（另有用户编号 UserID）</summary>
+        public new PageUser User
+        {
+            get { return new PageUser(Context.User); }
+        }
+
         /// <summary>当前登录用户名</summary>
         protected string CurrUserName()
         {
             return Context.User.Identity.Name;
+        }
+
+        /// <summary>客户关系管理员角色名（考勤记录导出等只限此角色）</summary>
+        protected const string CrmAdmin = "CrmAdmin";
+
+        /// <summary>当前用户是否属于角色 role</summary>
+        protected bool IsRole(string role)
+        {
+            return User.IsInRole(role);
         }
 
         /// <summary>按分隔符拆成数组（去掉空项）；空串得空数组</summary>
@@ -82,11 +97,44 @@ namespace Web
         {
             get { return Convert.ToString(profile.GetPropertyValue("AddresserText")); }
         }
+
+        /// <summary>用户编号（登录时写入，即 system_UserDetail.UserId）</summary>
+        public string UserID
+        {
+            get { return Convert.ToString(profile.GetPropertyValue("UserID")); }
+        }
     }
 
     /// <summary>基类 PageBase 的另一名称（资讯列表 Info/List 使用）</summary>
     public class WebFormBase : PageBase
     {
+    }
+
+    /// <summary>登录用户：IPrincipal 加上用户编号 UserID</summary>
+    public class PageUser : System.Security.Principal.IPrincipal
+    {
+        readonly System.Security.Principal.IPrincipal user;
+
+        public PageUser(System.Security.Principal.IPrincipal user)
+        {
+            this.user = user;
+        }
+
+        public System.Security.Principal.IIdentity Identity
+        {
+            get { return user.Identity; }
+        }
+
+        public bool IsInRole(string role)
+        {
+            return user.IsInRole(role);
+        }
+
+        /// <summary>用户编号（成员资格的 aspnet_Users.UserId，与 system_UserDetail.UserId 相同）</summary>
+        public Guid UserID
+        {
+            get { return (Guid)System.Web.Security.Membership.GetUser(user.Identity.Name).ProviderUserKey; }
+        }
     }
 }
 
@@ -94,6 +142,14 @@ namespace Web.UI
 {
     /// <summary>基类 Web.PageBase 在 Web.UI 中的名称</summary>
     public class PageBase : global::Web.PageBase
+    {
+    }
+}
+
+namespace Web.App
+{
+    /// <summary>基类 Web.PageBase 在 Web.App 中的名称（任务模板 Web.App.Kit.TaskItem 使用）</summary>
+    public class PageControlForm : global::Web.PageBase
     {
     }
 }

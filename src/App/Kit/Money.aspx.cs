@@ -80,6 +80,7 @@ namespace Web.App.Kit
         protected void GridView1_DataBound(object sender, EventArgs e)
         {
             if (GridView1.EditIndex >= 0 && GridView1.FooterRow != null) ((Button)GridView1.FooterRow.FindControl("btnSave")).Text = "取消";
+            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
         }
 
         protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)

@@ -40,6 +40,7 @@ namespace Web.App.Kit
 
         protected void tbxDescription_Init(object sender, EventArgs e)
         {
+            ((TextBox)sender).Text = Server.UrlDecode(Request.QueryString["任务说明"]);
             ((TextBox)sender).Attributes.Add("title", "双击显示所有");
             ((TextBox)sender).Attributes.Add("ondblclick", "$('.description').each(function(){this.value=hdfValue.value;});");
         }

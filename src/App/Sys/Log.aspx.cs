@@ -34,8 +34,10 @@ namespace Web.App.Sys
             lbl_Total.Text = "满足查询条件的日志共有 " + e.AffectedRows.ToString() + " 条，符合记录如下：";
         }
 
+        /// <summary>只有一页时也显示分页行（批量删除在其中）</summary>
         protected void GridView1_DataBound(object sender, EventArgs e)
         {
+            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
         }
 
         protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)

@@ -9,7 +9,7 @@ using Web.App.Utils;
 
 namespace Web.App.Kit
 {
-    public partial class TaskItem : Web.App.PageControlForm
+    public partial class TaskItem : global::Web.App.PageControlForm
     {
         protected virtual void Monthly(DataTable dt, string CourseID, Common.Credit cc)
         { }

@@ -9,13 +9,14 @@ using System.Web.UI.HtmlControls;
 
 namespace Web.App.Sys
 {
-    public partial class AttendanceList : System.Web.UI.Page
+    public partial class AttendanceList : PageBase
     {
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!Page.IsPostBack)
             {
                 hdf_YearMonth.Value = Lib.Now.ToShortDateString();
+                GridView1.DataBind();
                                 
                 const string strTables = "system_UserDetail";
 

@@ -111,8 +111,8 @@ namespace Web.App.Web.Serve.Adm
         protected void GridView1_DataBound(object sender, EventArgs e)
         {
             // 绑定隐藏值
-            hdfUser.DataBind();
-            hdfUserText.DataBind();
+            base.hdfUser_Init(hdfUser, e);
+            base.hdfUserText_Init(hdfUserText, e);
         }
 
 

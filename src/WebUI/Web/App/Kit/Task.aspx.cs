@@ -20,10 +20,6 @@ namespace Web.App.Kit
         {
             ((TextBox)sender).Text = Server.UrlDecode(Request.QueryString["任务名称"]);
         }
-        protected void tbxDescription_Init(object sender, EventArgs e)
-        {
-            ((TextBox)sender).Text = Server.UrlDecode(Request.QueryString["任务说明"]);
-        }
         protected void SqlDataSource1_Init(object sender, EventArgs e)
         {
             GridView1.Columns[8].Visible = Supports._Password.SupportRegisterationNo_ViewCost(this.Context.Profile.UserName);

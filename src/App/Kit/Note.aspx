@@ -11,7 +11,8 @@
     <form id="form1" runat="server" onsubmit="parent.popup(window.frameElement.contentWindow);return true;">   
         <asp:SqlDataSource ID="SqlDataSource1" runat="server" 
                 ConnectionString="<%$ ConnectionStrings:ConnWeb %>" 
-                SelectCommand="SELECT Note0, Note1, Note2, Note3, Note4, Note5, Note6, Note7, Note8, Note9 FROM [system_UserDetail] WHERE ([UserName] = @UserName)">
+                SelectCommand="SELECT Note0, Note1, Note2, Note3, Note4, Note5, Note6, Note7, Note8, Note9 FROM [system_UserDetail] WHERE ([UserName] = @UserName)"
+                UpdateCommand="UPDATE [system_UserDetail] SET Note0 = @Note0, Note1 = @Note1, Note2 = @Note2, Note3 = @Note3, Note4 = @Note4, Note5 = @Note5, Note6 = @Note6, Note7 = @Note7, Note8 = @Note8, Note9 = @Note9 WHERE ([UserName] = @UserName)">
             <SelectParameters>
                 <asp:ControlParameter ControlID="hdfUser" Name="UserName" PropertyName="Value" Type="String" />
             </SelectParameters>
@@ -54,7 +55,7 @@
                 <EditRowStyle VerticalAlign="Top" Height="100%" Width="100%" />
         </asp:FormView>
         <div style="clear: both;text-align:center">
-            <input id="btnSave" type="button" value=" 保 存 " width="80" height="24" />
+            <asp:Button ID="btnSave" runat="server" Text=" 保 存 " Width="80" Height="24" OnClick="btnSave_Click" />
         </div>
     </form>
 </body>
