@@ -49,6 +49,8 @@ http {
   access_log off;
   client_body_temp_path $run/nginx-body;
   client_max_body_size 20m;
+  charset utf-8;
+  charset_types text/css text/xml text/plain application/javascript;
   server {
     listen 127.0.0.1:$port;
     location / {

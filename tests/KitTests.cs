@@ -31,17 +31,17 @@ public class KitTests
         var b = await Browser.SignedIn();
         await b.Get("/App/Kit/Task.aspx");
         string name = Unique("任务");
-        await b.Post(new() { [b.Name("tbxName")] = name, [b.Name("tbxBeginDate")] = "2030-01-15", [b.Name("ddlCycle")] = "3", [b.Name("ddlOrderId")] = "进行中", ["btnSave"] = " 添加 " });
+        await b.Post(new() { [b.Name("tbxName")] = name, [b.Name("tbxBeginDate")] = "2030-01-15", [b.Name("ddlCycle")] = "3", [b.Name("ddlOrderId")] = "进行中", [b.Name("btnSave")] = " 添加 " });
         Assert.Contains("任务添加成功", b.Html);
 
         await SearchTasks(b, name, "OrderId = '进行中'");
-        Assert.Contains(name, b.Html);
+        Assert.Contains(name + "</span>", b.Html);
         Assert.Contains("04/15/2030", b.Html);
         Assert.Contains("3个月", b.Html);
         Assert.Equal("admin", Db.Scalar($"SELECT Station FROM system_UserTask WHERE Name = N'{name}'"));
 
         await SearchTasks(b, name, "OrderId = '未开始'");
-        Assert.DoesNotContain(name, b.Html);
+        Assert.DoesNotContain(name + "</span>", b.Html);
     }
 
     [Fact]
@@ -57,7 +57,7 @@ public class KitTests
 
         Assert.Equal("已完成", Db.Scalar($"SELECT OrderId FROM system_UserTask WHERE Name = N'{name}'"));
         await SearchTasks(b, name, " NOT(OrderId = '已放弃' OR Cycle = '0' AND OrderId = '已完成')");
-        Assert.DoesNotContain(name, b.Html);
+        Assert.DoesNotContain(name + "</span>", b.Html);
     }
 
     [Fact]
@@ -71,7 +71,7 @@ public class KitTests
         await b.PostBack(Link(b, "LinkButton4"));
 
         Assert.Equal(0, Convert.ToInt32(Db.Scalar($"SELECT COUNT(*) FROM system_UserTask WHERE Name = N'{name}'")));
-        Assert.DoesNotContain(name, b.Html);
+        Assert.DoesNotContain(name + "</span>", b.Html);
     }
 
     [Fact]

@@ -226,5 +226,11 @@ namespace Web
                 return cmd.ExecuteNonQuery();
             }
         }
+
+        /// <summary>条件连接用的文字：去掉首尾空白和首尾多余的 AND / OR</summary>
+        public static string WhereJoint(string where)
+        {
+            return System.Text.RegularExpressions.Regex.Replace((where ?? "").Trim(), @"^(AND|OR)\s+|\s+(AND|OR)$", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase).Trim();
+        }
     }
 }

@@ -28,6 +28,18 @@ namespace Web
             return Context.User.Identity.Name;
         }
 
+        /// <summary>列表每页行数</summary>
+        protected int DataPageSize
+        {
+            get { return 20; }
+        }
+
+        /// <summary>记录用户在本页的操作（写入系统日志）</summary>
+        protected void SaveRightRecord(string memo)
+        {
+            UserRight.AddUserRight(new UserRight { RecordOption = "访问", RecordMemo = memo, CollectURL = Request.Path, RealName = Title });
+        }
+
         /// <summary>客户关系管理员角色名（考勤记录导出等只限此角色）</summary>
         protected const string CrmAdmin = "CrmAdmin";
 
@@ -74,6 +86,67 @@ namespace Web
             ClientScript.RegisterStartupScript(GetType(), "popupReturn",
                 "parent.popupReturn([" + string.Join(",", values.Select(v => System.Web.HttpUtility.JavaScriptStringEncode(v, true))) + "]);", true);
         }
+
+        #region 通讯录分类、帮助文档页（AddressKind、Help/List、Help/Post）
+        /// <summary>页面载入后弹出提示</summary>
+        protected void JsAlert(string msg)
+        {
+            this.Alert(msg);
+        }
+
+        /// <summary>从树中去掉值为 value 的节点（连同其下级）</summary>
+        protected void DeleteTreeNodeByValue(System.Web.UI.WebControls.TreeView tree, string value)
+        {
+            System.Web.UI.WebControls.TreeNode node = ControlExtension.FindNode(tree.Nodes, value);
+            if (node == null) return;
+            if (node.Parent == null) tree.Nodes.Remove(node); else node.Parent.ChildNodes.Remove(node);
+        }
+
+        /// <summary>只读输入框（由选择对话框填写）：获得焦点即离开</summary>
+        protected void Readonly_Init(object sender, EventArgs e)
+        {
+            ((System.Web.UI.WebControls.TextBox)sender).Attributes.Add("onfocus", ((System.Web.UI.WebControls.TextBox)sender).ClientID + ".blur();");
+        }
+
+        /// <summary>执行 SQL，结果集读入内存后返回其读取器（连接已关闭）</summary>
+        protected System.Data.IDataReader DataReader(string sql)
+        {
+            return Web.UI.SqlHelper.GetDataBySql(sql).CreateDataReader();
+        }
+
+        /// <summary>执行查询，返回第一行第一列的文字（无记录时为空串）</summary>
+        protected string GetFirstValue(string sql)
+        {
+            System.Data.DataTable dt = Web.UI.SqlHelper.GetDataBySql(sql);
+            return dt.Rows.Count == 0 ? "" : Convert.ToString(dt.Rows[0][0]);
+        }
+
+        /// <summary>当前登录信息：User.Name 用户名，User.NameText 姓名（无姓名时为用户名）</summary>
+        protected LoginInfo getLogin()
+        {
+            string name = Context.User.Identity.Name;
+            string text = Convert.ToString(Lib.GetField("system_UserDetail", "TrueName", "UserName = '" + name.Replace("'", "''") + "'"));
+            return new LoginInfo(new LoginUser(name, text == "" ? name : text));
+        }
+        #endregion
+    }
+
+    /// <summary>登录信息（PageBase.getLogin()）</summary>
+    public class LoginInfo
+    {
+        public LoginInfo(LoginUser user) { User = user; }
+
+        public LoginUser User { get; private set; }
+    }
+
+    /// <summary>登录用户：用户名与姓名</summary>
+    public class LoginUser
+    {
+        public LoginUser(string name, string nameText) { Name = name; NameText = nameText; }
+
+        public string Name { get; private set; }
+
+        public string NameText { get; private set; }
     }
 
     /// <summary>配置文件属性的类型化读取（属性见 web.config 的 profile）</summary>
@@ -142,6 +215,11 @@ namespace Web.UI
 {
     /// <summary>基类 Web.PageBase 在 Web.UI 中的名称</summary>
     public class PageBase : global::Web.PageBase
+    {
+    }
+
+    /// <summary>基类 Web.PageBase 的另一名称（通讯录分类 AddressKind 使用）</summary>
+    public class BasePage : global::Web.PageBase
     {
     }
 }

@@ -12,7 +12,7 @@ namespace Web.App.Sys
     /// 应用程序（桌面菜单 system_Applications）：按名称、标识或角色查询，添加、编辑、批量删除程序，
     /// 上传图标（~/App/Icon.ashx?code= 显示）；添加、删除角色
     /// </summary>
-    public partial class Application : System.Web.UI.Page
+    public partial class Application : PageBase
     {
         protected System.Web.UI.HtmlControls.HtmlForm form1;
         protected SqlDataSource SqlDataSource1;
@@ -26,6 +26,15 @@ namespace Web.App.Sys
 
         /// <summary>添加按钮所在的行（表尾或无数据时的添加表格）</summary>
         private Control saveRow;
+
+        /// <summary>
+        /// 网格中的控件用 AutoID：Mono 的 CheckBoxList 按 ClientID 的长度从提交的键中取选项序号，
+        /// 行中 Predictable 的 ClientID（带 _0、_-1 等后缀）比 UniqueID 长，勾选的角色会被忽略
+        /// </summary>
+        protected void Page_Init(object sender, EventArgs e)
+        {
+            GridView1.ClientIDMode = ClientIDMode.AutoID;
+        }
 
         protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
         {
@@ -110,11 +119,6 @@ namespace Web.App.Sys
             ((TextBox)sender).MaxLength = 50;
         }
 
-        protected void Readonly_Init(object sender, EventArgs e)
-        {
-            ((TextBox)sender).Attributes["readonly"] = "readonly";
-        }
-
         protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
         {
             GridView1.PageSize = Convert.ToInt32(((DropDownList)sender).SelectedValue);
@@ -181,10 +185,9 @@ namespace Web.App.Sys
         }
 
         /// <summary>添加：取添加行（表尾或无数据时的添加表格）中的值</summary>
-        protected void btn_Save_Click(object sender, EventArgs e)
+        protected new void btn_Save_Click(object sender, EventArgs e)
         {
             saveRow = ((Control)sender).NamingContainer;
-            { var l=(CheckBoxList)saveRow.FindControl("cbl_Roles"); blsMsg.Items.Add("DBG " + l.Items.Count + " " + string.Join("/", l.Items.Cast<ListItem>().Select(i=>i.Value+":"+i.Selected)) + " " + string.Join(";", Request.Form.AllKeys.Where(k=>k.Contains("cbl")))); }
             foreach (Parameter parameter in SqlDataSource1.InsertParameters) parameter.DefaultValue = InputValue(saveRow, parameter.Name);
             try
             {

@@ -16,7 +16,7 @@
             </SelectParameters>
         </asp:SqlDataSource>
         <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" CssClass="grid"
-            DataSourceID="SqlDataSource1" AllowPaging="True" PageSize="20" ShowHeaderWhenEmpty="True">
+            DataSourceID="SqlDataSource1" AllowPaging="True" PageSize="20" ShowHeaderWhenEmpty="True" OnDataBound="GridView1_DataBound">
             <EmptyDataTemplate>
             <dl class="dl">
                 <dt>无考勤记录！</dt>

@@ -43,16 +43,16 @@ namespace Web.App.Sys.Help
 
         protected void FormView1_ItemDeleting(object sender, FormViewDeleteEventArgs e)
         {
-           if(!this.Validata(e.Values["Code"].ToString()))
+           if(!this.Validata(e.Keys["Code"].ToString()))
            {
                e.Cancel = true;
-               Utils.ScriptShow("删除出错，有数据引用");
+               Business.Utils.ScriptShow("删除出错，有数据引用");
            }
         }
 
         protected void FormView1_ItemDeleted(Object sender, FormViewDeletedEventArgs e)
         {
-            this.SqlDataSource1.SelectParameters["Code"].DefaultValue = e.Values["Code"].ToString();
+            this.SqlDataSource1.SelectParameters["Code"].DefaultValue = e.Keys["Code"].ToString();
             
             this.TreeView1.Nodes.Clear();
             this.ShowData();
@@ -80,10 +80,11 @@ namespace Web.App.Sys.Help
         public void ShowData()
         {
             this.TreeView1.ExpandDepth = 10;
+            this.TreeView1.Nodes.Clear();
             SqlDataSource1.UpdateParameters["original_Code"].DefaultValue = string.Empty;
             DataView dv;
             DataRow[] dv1, dv2;
-            dv = SqlDataSource1.Select(DataSourceSelectArguments.Empty) as DataView;
+            dv = Lib.GetTable("system_HelpKind", "Id, Code, Name", "1 = 1 ORDER BY Code").DefaultView;
             
             if (dv != null && dv.Table != null && dv.Table.Rows != null && dv.Table.Rows.Count > 0)
             {

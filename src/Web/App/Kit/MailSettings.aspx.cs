@@ -31,28 +31,28 @@ namespace Web.App.Kit
         {
             TextBox tb = (TextBox)sender;
             FormViewRow fvr = (FormViewRow)tb.Parent.Parent;
-            if (fvr.ItemIndex == 0 && FormView1.CurrentMode == FormViewMode.Insert)
+            if (fvr.ItemIndex <= 0 && FormView1.CurrentMode == FormViewMode.Insert)
                 tb.Text = "110";
         }
         protected void SMTP_PortTextBox_Init(object sender, EventArgs e)
         {
             TextBox tb = (TextBox)sender;
             FormViewRow fvr = (FormViewRow)tb.Parent.Parent;
-            if (fvr.ItemIndex == 0 && FormView1.CurrentMode == FormViewMode.Insert)
+            if (fvr.ItemIndex <= 0 && FormView1.CurrentMode == FormViewMode.Insert)
                 tb.Text = "25";
         }
         protected void TimeoutTextBox_Init(object sender, EventArgs e)
         {
             TextBox tb = (TextBox)sender;
             FormViewRow fvr = (FormViewRow)tb.Parent.Parent;
-            if (fvr.ItemIndex == 0 && FormView1.CurrentMode == FormViewMode.Insert)
+            if (fvr.ItemIndex <= 0 && FormView1.CurrentMode == FormViewMode.Insert)
                 tb.Text = "30";
         }
         protected void hdf_Owner_Init(object sender, EventArgs e)
         {
             HiddenField hdf = (HiddenField)sender;
             FormViewRow fvr = (FormViewRow)hdf.Parent.Parent;
-            if (fvr.ItemIndex == 0)
+            if (fvr.ItemIndex <= 0)
                 if (FormView1.CurrentMode == FormViewMode.Insert)
                     hdf.Value = this.User.UserID.ToString();
                 else

@@ -10,12 +10,11 @@ namespace Web.App.Sys
     using System.Data;
     using System.Data.SqlClient;
     using NorvaVik.BLL.DataFactory;
-    using SystemModel = System.Model;
 
     /// <summary>
     /// 用户档案
     /// </summary>
-	public partial class User : System.Web.UI.Page
+	public partial class User : PageBase
 	{
 
 		#region   页面装载
@@ -23,16 +22,16 @@ namespace Web.App.Sys
         {
             if (!IsPostBack)
             {
-                Web.UserRight UR = new Web.UserRight();
+                global::Web.UserRight UR = new global::Web.UserRight();
                 UR.RecordOption = "访问";
                 UR.RecordMemo = "清除查询条件记录";
                 UR.CollectURL = this.Request.ServerVariables["SCRIPT_NAME"].ToLower();
 
                 UR.RealName = "缓存释放";
-                Web.UserRight._CacheDataRelease();
+                global::Web.UserRight._CacheDataRelease();
 
-                string is_demo = Web.SystemData.Parameters("DemoMode");
-                if (Web.Lib.MyCode("AddressCity", "").Count == 0 || is_demo == "1")
+                string is_demo = global::Web.SystemData.Parameters("DemoMode");
+                if (global::Web.Lib.MyCode("AddressCity", "").Count == 0 || is_demo == "1")
                 {
                     UR.RealName = "同步全部基础数据";
                     Framework.BLL.AddressCity.SyncAll();
@@ -63,12 +62,12 @@ namespace Web.App.Sys
                 }
 
                 UR.RealName = "部门说明";
-                btnDepartment.Text = Web.Lib.WhereJoint(this.btnDepartment.Text);
+                btnDepartment.Text = global::Web.Lib.WhereJoint(this.btnDepartment.Text);
 
                 UR.RealName = "DataList1_DataBind";
                 DGUserData_DataBind();
 
-                Web.UserRight.AddUserRight(UR);
+                global::Web.UserRight.AddUserRight(UR);
             }
         }
 		#endregion
@@ -120,13 +119,13 @@ namespace Web.App.Sys
         /// </summary>
         private bool CheckData(string opTag, string rid)
         {
-            TextBox tbx_UserName = (TextBox)this.DGUserData.Controls[0].Controls[(this.DGUserData.CurrentPageIndex - this.DGUserData.Controls[0].Controls[0].Controls.Count) + 1].Controls[2].FindControl("tbx_UserName");
-            TextBox tbx_Password = (TextBox)this.DGUserData.Controls[0].Controls[(this.DGUserData.CurrentPageIndex - this.DGUserData.Controls[0].Controls[0].Controls.Count) + 1].Controls[4].FindControl("tbx_Password");
-            Label lbTrueName = (Label)this.DGUserData.Controls[0].Controls[(this.DGUserData.CurrentPageIndex - this.DGUserData.Controls[0].Controls[0].Controls.Count) + 1].Controls[1].FindControl("Label5");
-            Label lbUserName = (Label)this.DGUserData.Controls[0].Controls[(this.DGUserData.CurrentPageIndex - this.DGUserData.Controls[0].Controls[0].Controls.Count) + 1].Controls[2].FindControl("Label14");
-            DropDownList ddl_Kind = (DropDownList)this.DGUserData.Controls[0].Controls[(this.DGUserData.CurrentPageIndex - this.DGUserData.Controls[0].Controls[0].Controls.Count) + 1].Controls[3].FindControl("ddl_Kind");
-            Label lbKind = (Label)this.DGUserData.Controls[0].Controls[(this.DGUserData.CurrentPageIndex - this.DGUserData.Controls[0].Controls[0].Controls.Count) + 1].Controls[3].FindControl("Label16");
-            TextBox tbx_UserNo = (TextBox)this.DGUserData.Controls[0].Controls[(this.DGUserData.CurrentPageIndex - this.DGUserData.Controls[0].Controls[0].Controls.Count) + 1].Controls[5].FindControl("tbx_UserNo");
+            TextBox tbx_UserName = (TextBox)this.DGUserData.Controls[0].Controls[this.DGUserData.EditItemIndex + 1].Controls[2].FindControl("tbx_UserName");
+            TextBox tbx_Password = (TextBox)this.DGUserData.Controls[0].Controls[this.DGUserData.EditItemIndex + 1].Controls[4].FindControl("tbx_Password");
+            Label lbTrueName = (Label)this.DGUserData.Controls[0].Controls[this.DGUserData.EditItemIndex + 1].Controls[1].FindControl("Label5");
+            Label lbUserName = (Label)this.DGUserData.Controls[0].Controls[this.DGUserData.EditItemIndex + 1].Controls[2].FindControl("Label14");
+            DropDownList ddl_Kind = (DropDownList)this.DGUserData.Controls[0].Controls[this.DGUserData.EditItemIndex + 1].Controls[3].FindControl("ddl_Kind");
+            Label lbKind = (Label)this.DGUserData.Controls[0].Controls[this.DGUserData.EditItemIndex + 1].Controls[3].FindControl("Label16");
+            TextBox tbx_UserNo = (TextBox)this.DGUserData.Controls[0].Controls[this.DGUserData.EditItemIndex + 1].Controls[5].FindControl("tbx_UserNo");
 
             if (this.Request.Form["ctl00$BodyContent$DGUserData$ctl" + ((this.DGUserData.CurrentPageIndex - this.DGUserData.Controls[0].Controls[0].Controls.Count) + 1).ToString("00") + "$ddl_Kind"] != null)
             {
@@ -160,7 +159,7 @@ namespace Web.App.Sys
                     lblMessage.ForeColor = System.Drawing.Color.Red;
                     return false;
                 }
-                if (Web.SystemData.UserData.CheckUserTel(tbx_UserName.Text, lbTrueName.Text, rid == "Update" ? tbx_UserNo.Text : "ADD"))
+                if (global::Web.SystemData.UserData.CheckUserTel(tbx_UserName.Text, lbTrueName.Text, rid == "Update" ? tbx_UserNo.Text : "ADD"))
                 {
                     return true;
                 }
@@ -275,12 +274,12 @@ namespace Web.App.Sys
 		#region   取消编辑
         protected void DGUserData_CancelCommand(object source, System.Web.UI.WebControls.DataGridCommandEventArgs e)
         {
-            Label Label5 = (Label)this.DGUserData.Controls[0].Controls[(DGUserData.CurrentPageIndex - this.DGUserData.Controls[0].Controls[0].Controls.Count) + 1].Controls[1].FindControl("Label5");
+            Label Label5 = (Label)this.DGUserData.Controls[0].Controls[this.DGUserData.EditItemIndex + 1].Controls[1].FindControl("Label5");
             Label5.Text = (string)this.ViewState["TrueName"];
 
             DGUserData.CurrentPageIndex = (int)this.ViewState["Page"];
             DGUserData.PageSize = (int)this.ViewState["PageSize"];
-            DGUserData.EditItemIndex = (int)this.ViewState["EditIndex"];
+            DGUserData.EditItemIndex = -1;
 
             DGUserData_DataBind();
         }
@@ -296,11 +295,12 @@ namespace Web.App.Sys
 
             if (CheckData(this.ViewState["OpTag"] as string, "Update"))
 			{
+				Lib.ExecSql("UPDATE system_UserDetail SET TrueName = N'" + ((TextBox)e.Item.FindControl("tbx_TrueName")).Text.Trim().Replace("'", "''") + "', Kind = N'" + ((DropDownList)e.Item.FindControl("ddl_Kind")).SelectedValue.Replace("'", "''") + "', UserNo = N'" + ((TextBox)e.Item.FindControl("tbx_UserNo")).Text.Trim().Replace("'", "''") + "' WHERE UserName = N'" + DGUserData.DataKeys[e.Item.ItemIndex].ToString().Replace("'", "''") + "'");
+				DGUserData.EditItemIndex = -1;
 				DGUserData_DataBind();
 				lblMessage.Font.Size = FontUnit.Point(10);
 				lblMessage.ForeColor = System.Drawing.Color.Blue;
 
-				DGUserData.EditItemIndex = -1;
 
                 this.ViewState["Page"] = DGUserData.CurrentPageIndex;
                 this.ViewState["PageSize"] = DGUserData.PageSize;

@@ -35,6 +35,12 @@ namespace Web.App.Sys
             }
         }
 
+        /// <summary>只有一页时也显示分页行（导出按钮在其中）</summary>
+        protected void GridView1_DataBound(object sender, EventArgs e)
+        {
+            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
+        }
+
         protected void btn_Exp_Click(object sender, EventArgs e)
         {
             if (!IsRole(CrmAdmin))

@@ -12,7 +12,7 @@ using System.Web.UI.WebControls;
 
 namespace Web.App.Sys
 {
-    public partial class AddressKind : Web.UI.BasePage
+    public partial class AddressKind : global::Web.UI.BasePage
     {
         public int Grade
         {
@@ -45,7 +45,7 @@ namespace Web.App.Sys
             }
             else
             {
-                e.Values["Code"] = Public.CreateCode("Space2Char", Request["Code"]);
+                e.Values["Code"] = Public.CreateCode("Space2Char", Request["Code"] + "00");
             }
         }
 
@@ -103,12 +103,11 @@ namespace Web.App.Sys
             }
 
             //处理编码，准备删除
-            string c = e.Values["Code"].ToString().Substring(0, e.Values["Code"].ToString().Length - 2);
+            string c = e.Keys["Code"].ToString().Substring(0, e.Keys["Code"].ToString().Length - 2);
 
             if (TreeView1.SelectedNode != null)
                 TreeView1.SelectedNode.Selected = false;
             DeleteTreeNodeByValue(TreeView1, c);
-            Response.Redirect("AddressKind.aspx?Code=" + c);
         }
 
         protected void FormView1_ItemDeleted(object sender, FormViewDeletedEventArgs e)
@@ -122,16 +121,16 @@ namespace Web.App.Sys
                     TreeView1.SelectedNode.Expand();
                     if (TreeView1.SelectedValue == "" || TreeView1.SelectedValue == "000")
                     {
-                        Response.Redirect("AddressKind.aspx");
+                        Response.Redirect("AddressKind.aspx", false);
                     }
                     else
                     {
-                        Response.Redirect("AddressKind.aspx?Code=" + TreeView1.SelectedValue);
+                        Response.Redirect("AddressKind.aspx?Code=" + TreeView1.SelectedValue, false);
                     }
                 }
                 else
                 {
-                    Response.Redirect("AddressKind.aspx");
+                    Response.Redirect("AddressKind.aspx", false);
                 }
 
                 //写入日志

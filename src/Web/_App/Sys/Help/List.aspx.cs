@@ -13,8 +13,21 @@ namespace Web.App.Sys.Help
     /// <summary>
     /// 帮助文档列表。
     /// </summary>
-    public partial class List : System.Web.UI.Page
+    public partial class List : PageBase
     {
+        /// <summary>
+        /// 查询完成：首次查询后绑定分类下拉框（DataSource 为绑定表达式）。
+        /// </summary>
+        /// <param name="sender">对象。</param>
+        /// <param name="e">参数。</param>
+        protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
+        {
+            if (!this.IsPostBack)
+            {
+                this.ddl_Kind.DataBind();
+            }
+        }
+
         /// <summary>
         /// 每页分页移动到。
         /// </summary>

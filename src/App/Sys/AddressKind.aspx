@@ -1,4 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeBehind="AddressKind.aspx.cs" Inherits="Web.App.Sys.AddressKind" %>
+<%@ Register TagPrefix="oa" Namespace="Web.UI" Assembly="Web" %>
 
 <!DOCTYPE html>
 
@@ -29,7 +30,7 @@
                 <asp:Parameter Name="original_Code" />
             </UpdateParameters>
             <InsertParameters>
-                <asp:Parameter Name="ParentId" />
+                <asp:QueryStringParameter Name="ParentId" QueryStringField="Code" DefaultValue="" ConvertEmptyStringToNull="false" />
                 <asp:Parameter Name="Code" />
                 <asp:Parameter Name="OrderNo" />
                 <asp:Parameter Name="Censor" />
@@ -43,10 +44,10 @@
                 <asp:ControlParameter ControlID="TreeView1" Name="Code" PropertyName="SelectedValue" />
             </SelectParameters>
         </asp:SqlDataSource>
-        <asp:TreeView ID="TreeView1" runat="server" Font-Names="Arial" ShowLines="True">
+        <oa:KindTree ID="TreeView1" runat="server" KindTable="system_AddressKind" QueryField="Code" Font-Names="Arial" ShowLines="True">
             <SelectedNodeStyle BackColor="#E0E0E0" />
             <NodeStyle Font-Size="12px" ForeColor="Black" HorizontalPadding="10px" />
-        </asp:TreeView>
+        </oa:KindTree>
         <asp:FormView ID="FormView1" runat="server" DataSourceID="SqlDataSource1" DefaultMode="Edit" DataKeyNames="Code"
             BorderColor="#CCCCCC" BorderWidth="1px" Width="220px" CellPadding="0" CssClass="center"
             OnItemInserting="FormView1_ItemInserting" OnItemUpdated="FormView1_ItemUpdated" OnItemDeleted="FormView1_ItemDeleted"
