@@ -886,6 +886,15 @@ CREATE TABLE [dbo].[system_Applications] (
 )
 GO
 
+-- A user's start menu (~/App/Kit/Shortcut.aspx; the desktop lists it): one row a shortcut.
+-- UserName = login name, Code -> system_Applications.Code.
+CREATE TABLE [dbo].[system_UserShortcut] (
+    [UserName] nvarchar(256) NOT NULL,
+    [Code] nvarchar(50) NOT NULL,
+    PRIMARY KEY ([UserName], [Code])
+)
+GO
+
 -- Application / system log.  Kind e.g. '应用日志', '系统日志'; Priority 0/1/2 picks the icon.
 CREATE TABLE [dbo].[system_Log] (
     [Id] int IDENTITY(1,1) NOT NULL PRIMARY KEY,

@@ -76,7 +76,10 @@ namespace Web
                     { "Url", Convert.ToString(row["Url"]) }, { "Target", Convert.ToString(row["Target"]) }, { "Number", row["Number"] },
                     { "Expand", row["Expand"] } })
                 .ToList();
-            return new Dictionary<string, object> { { "UserName", userName }, { "TrueName", trueName }, { "Menu", menu } };
+            var data = new Dictionary<string, object> { { "UserName", userName }, { "TrueName", trueName }, { "Menu", menu } };
+            // 我的开始菜单（~/App/Kit/Shortcut.aspx）：[{ Code, Name, Url, Target }]，桌面菜单顶部列出
+            data["Shortcut"] = App.Kit.Shortcut.UserShortcut(userName);
+            return data;
         }
     }
 }

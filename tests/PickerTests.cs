@@ -98,10 +98,10 @@ public class PickerTests
     public async Task SelectRegionReturnsTheCodesAndNamesOfTheTickedCities()
     {
         var b = await Open("SelectRegion.aspx");
-        Assert.Contains(">广东省<", b.Html);
-        // 广东省 (node 0_1) was expanded in the browser: its cities come back with the post
-        var fields = new Dictionary<string, string> { ["TreeView1_PopulatedStates"] = "|0_1|", ["TreeView1_ExpandStates"] = "|0|0_1|" };
-        await b.Post(fields);
+        // 广东省 was expanded in the browser: its cities come back with the post
+        string node = Regex.Match(b.Html, "&#39;TreeView1&#39;,&#39;(0_[0-9]+)&#39;,&#39;440000&#39;").Groups[1].Value;
+        Assert.NotEqual("", node);
+        await b.Post(new() { ["TreeView1_PopulatedStates"] = "|" + node + "|", ["TreeView1_ExpandStates"] = "|0|" + node + "|" });
         await b.Post(Tick(b.Html, "btnSave", "广州市", "深圳市"));
         Assert.Equal(new[] { "440100,440300", "广州市,深圳市" }, Returned(b.Html));
     }

@@ -32,6 +32,18 @@ namespace Web
             return dt.Rows.Count == 0 ? "" : dt.Rows[0][0];
         }
 
+        /// <summary>取一个字段的值（文字），无记录时为空串</summary>
+        public static string GetValue(string table, string field, string where)
+        {
+            return Convert.ToString(GetField(table, field, where));
+        }
+
+        /// <summary>DELETE FROM table WHERE 各条件（以 AND 连接），返回删除的行数</summary>
+        public static int Delete(string table, string[] wheres)
+        {
+            return ExecSql("DELETE FROM " + table + " WHERE (" + string.Join(") AND (", wheres) + ")");
+        }
+
         /// <summary>带参数的查询 sql 的第一行第一列（结果表名 table），无记录时为空串</summary>
         public static string GetField(string sql, SqlParameter[] paras, string table)
         {
@@ -225,6 +237,85 @@ namespace Web
                 conn.Open();
                 return cmd.ExecuteNonQuery();
             }
+        }
+
+        /// <summary>SELECT fields FROM table WHERE where 的读取器（关闭读取器即关闭连接）</summary>
+        public static IDataReader GetSingle(string table, string fields, string where)
+        {
+            SqlConnection conn = new SqlConnection(Get_ConnString());
+            SqlCommand cmd = new SqlCommand("SELECT " + fields + " FROM " + table + " WHERE " + where, conn);
+            conn.Open();
+            return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+        }
+
+        /// <summary>值转为文本；空值（null、DBNull、空串）在 mode 为 0 时为 "&amp;nbsp;"，否则为空串</summary>
+        public static string GetString(object value, int mode)
+        {
+            string text = value == null || value == DBNull.Value ? "" : value.ToString();
+            return text == "" && mode == 0 ? "&nbsp;" : text;
+        }
+
+        /// <summary>值转为文本，空值为空串</summary>
+        public static string GetString(object value)
+        {
+            return GetString(value, 1);
+        }
+
+        /// <summary>更新全局 SYSTEM_RELEASEDATE 变量值（最新升级包的发布日期）</summary>
+        public static void Set_ReleaseDate(string releaseDate)
+        {
+            System.Web.HttpContext.Current.Application["SYSTEM_RELEASEDATE"] = releaseDate;
+        }
+
+        /// <summary>提示框文字的处理</summary>
+        public static class Class
+        {
+            /// <summary>一条提示信息整理为提示框（alert）中的一段：换行统一为 \n，以换行结尾</summary>
+            public static string FormatMsgForAlert(string msg)
+            {
+                return (msg ?? "").Replace("\r\n", "\n").Replace("\r", "\n").TrimEnd('\n') + "\n";
+            }
+        }
+
+        /// <summary>关闭连接：本类每次调用都自行打开和关闭连接，这里清空连接池（升级改过数据库后重新连接）</summary>
+        public static void CloseConn()
+        {
+            SqlConnection.ClearAllPools();
+        }
+
+        /// <summary>系统数据库名（ConnWeb 的 Initial Catalog）</summary>
+        public static string sysDBName
+        {
+            get { return new SqlConnectionStringBuilder(Get_ConnString()).InitialCatalog; }
+        }
+
+        /// <summary>配置项（web.config appSettings），没有时为空串</summary>
+        public static string GetConfig(string key)
+        {
+            return ConfigurationManager.AppSettings[key] ?? "";
+        }
+
+        /// <summary>在 ConnWeb 服务器上的数据库 dbPath（库名或连接串，空为系统库）中执行一段 SQL（一个 GO 块）</summary>
+        public static void SqlNoText(string sql, string dbPath)
+        {
+            SqlConnectionStringBuilder csb = new SqlConnectionStringBuilder(Get_ConnString());
+            if (!string.IsNullOrWhiteSpace(dbPath))
+                csb.InitialCatalog = dbPath.Contains("=") ? new SqlConnectionStringBuilder(dbPath).InitialCatalog : dbPath.Trim();
+            using (SqlConnection conn = new SqlConnection(csb.ConnectionString))
+            using (SqlCommand cmd = new SqlCommand(sql, conn))
+            {
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>写修改日志（应用日志）：操作、表、名称与编号，以及各字段的值</summary>
+        public static void AddLogQ(string table, string editType, int kind, int id, string name, object[] fields, object[] values)
+        {
+            string[] pairs = new string[fields.Length];
+            for (int i = 0; i < fields.Length; i++) pairs[i] = fields[i] + "=" + Convert.ToString(values[i]);
+            string text = editType + " " + table + " " + name + "(" + id + ")：" + string.Join("；", pairs);
+            LogAdd(text.Length > 1000 ? text.Substring(0, 1000) : text);
         }
 
         /// <summary>条件连接用的文字：去掉首尾空白和首尾多余的 AND / OR</summary>

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
@@ -29,15 +31,22 @@ namespace Web.App.Common
             AddChildren(e.Node);
         }
 
+        /// <summary>下级地区：上级为存在的最近一级（市 XXYY00，否则省 XX0000，否则中华人民共和国）</summary>
         private static void AddChildren(TreeNode node)
         {
             string code = node.Value;
-            string like = code == "000000" ? "__0000" : code.EndsWith("0000") ? code.Substring(0, 2) + "__00" : code.Substring(0, 4) + "__";
-            foreach (DataRow row in Lib.GetTable("system_Region", "code, name", "code LIKE '" + like + "' AND code <> '" + code + "' ORDER BY code").Rows)
+            string prefix = code == "000000" ? "" : code.EndsWith("0000") ? code.Substring(0, 2) : code.Substring(0, 4);
+            var rows = Lib.GetTable("system_Region", "code, name", "code LIKE '" + prefix + "%' ORDER BY code").Rows.Cast<DataRow>()
+                .Where(r => r["code"].ToString().Length == 6).ToList();
+            var codes = new HashSet<string>(rows.Select(r => r["code"].ToString()));
+            foreach (DataRow row in rows)
             {
-                TreeNode child = new TreeNode(row["name"].ToString(), row["code"].ToString());
+                string c = row["code"].ToString();
+                string parent = new[] { c.Substring(0, 4) + "00", c.Substring(0, 2) + "0000" }.FirstOrDefault(x => x != c && codes.Contains(x)) ?? "000000";
+                if (parent != code) continue;
+                TreeNode child = new TreeNode(row["name"].ToString(), c);
                 child.SelectAction = TreeNodeSelectAction.Expand;
-                child.PopulateOnDemand = child.Value.EndsWith("00");
+                child.PopulateOnDemand = c.EndsWith("00");
                 node.ChildNodes.Add(child);
             }
         }

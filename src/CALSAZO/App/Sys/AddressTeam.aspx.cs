@@ -20,7 +20,7 @@ namespace Web.App.Sys
             //编辑窗口活动
 
             ((TextBox)sender).Attributes.Add("onfocus", ((TextBox)sender).ClientID + ".select();");
-            if (Convert.ToString(Eval("Code")) == Request["Code"]) //编辑窗口活动所选的id认为是激活的，编辑
+            if (Convert.ToString(FormView1.DataItem == null ? null : DataBinder.Eval(FormView1.DataItem, "Code")) == Request["Code"]) //编辑窗口活动所选的id认为是激活的，编辑
             {
                 ((TextBox)sender).BackColor = Color.Gold;
                 ((TextBox)sender).Attributes.Add("onfocus", ((TextBox)sender).ClientID + ".select();");

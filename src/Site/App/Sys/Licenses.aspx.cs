@@ -5,6 +5,7 @@ using Solrira.Framework.Common;
 
 namespace Web.App.Sys
 {
+    using Common = Solrira.Framework.Common.Common;
     public partial class Licenses : BasePage
     {
         override protected void InitPageInfo()

@@ -119,13 +119,13 @@ namespace Web.App.Sys
         /// </summary>
         private bool CheckData(string opTag, string rid)
         {
-            TextBox tbx_UserName = (TextBox)this.DGUserData.Controls[0].Controls[this.DGUserData.EditItemIndex + 1].Controls[2].FindControl("tbx_UserName");
-            TextBox tbx_Password = (TextBox)this.DGUserData.Controls[0].Controls[this.DGUserData.EditItemIndex + 1].Controls[4].FindControl("tbx_Password");
-            Label lbTrueName = (Label)this.DGUserData.Controls[0].Controls[this.DGUserData.EditItemIndex + 1].Controls[1].FindControl("Label5");
-            Label lbUserName = (Label)this.DGUserData.Controls[0].Controls[this.DGUserData.EditItemIndex + 1].Controls[2].FindControl("Label14");
-            DropDownList ddl_Kind = (DropDownList)this.DGUserData.Controls[0].Controls[this.DGUserData.EditItemIndex + 1].Controls[3].FindControl("ddl_Kind");
-            Label lbKind = (Label)this.DGUserData.Controls[0].Controls[this.DGUserData.EditItemIndex + 1].Controls[3].FindControl("Label16");
-            TextBox tbx_UserNo = (TextBox)this.DGUserData.Controls[0].Controls[this.DGUserData.EditItemIndex + 1].Controls[5].FindControl("tbx_UserNo");
+            TextBox tbx_UserName = (TextBox)this.DGUserData.Items[this.DGUserData.EditItemIndex].Controls[2].FindControl("tbx_UserName");
+            TextBox tbx_Password = (TextBox)this.DGUserData.Items[this.DGUserData.EditItemIndex].Controls[4].FindControl("tbx_Password");
+            Label lbTrueName = (Label)this.DGUserData.Items[this.DGUserData.EditItemIndex].Controls[1].FindControl("Label5");
+            Label lbUserName = (Label)this.DGUserData.Items[this.DGUserData.EditItemIndex].Controls[2].FindControl("Label14");
+            DropDownList ddl_Kind = (DropDownList)this.DGUserData.Items[this.DGUserData.EditItemIndex].Controls[3].FindControl("ddl_Kind");
+            Label lbKind = (Label)this.DGUserData.Items[this.DGUserData.EditItemIndex].Controls[3].FindControl("Label16");
+            TextBox tbx_UserNo = (TextBox)this.DGUserData.Items[this.DGUserData.EditItemIndex].Controls[5].FindControl("tbx_UserNo");
 
             if (this.Request.Form["ctl00$BodyContent$DGUserData$ctl" + ((this.DGUserData.CurrentPageIndex - this.DGUserData.Controls[0].Controls[0].Controls.Count) + 1).ToString("00") + "$ddl_Kind"] != null)
             {
@@ -274,7 +274,7 @@ namespace Web.App.Sys
 		#region   取消编辑
         protected void DGUserData_CancelCommand(object source, System.Web.UI.WebControls.DataGridCommandEventArgs e)
         {
-            Label Label5 = (Label)this.DGUserData.Controls[0].Controls[this.DGUserData.EditItemIndex + 1].Controls[1].FindControl("Label5");
+            Label Label5 = (Label)this.DGUserData.Items[this.DGUserData.EditItemIndex].Controls[1].FindControl("Label5");
             Label5.Text = (string)this.ViewState["TrueName"];
 
             DGUserData.CurrentPageIndex = (int)this.ViewState["Page"];

@@ -37,7 +37,7 @@ namespace Web.App.Sys
         {
 
             //插入时自动填充编号，两位数
-            string parentCode = Convert.ToString(Request["Code"]).Replace("'", "''");
+            string parentCode = Convert.ToString(Request["Code"] ?? "").Replace("'", "''");
             DataTable dt = SqlHelper.GetDataBySql("select Code from system_AddressKind  where ParentId='" + parentCode + "' order by Code desc");
             if (dt.Rows.Count > 0)
             {
@@ -171,17 +171,17 @@ namespace Web.App.Sys
         #region 处理空值
         protected void NameTextBox_Init(object sender, EventArgs e)
         {
-            ((TextBox)sender).Text = Convert.ToString(Eval("Name"));
+            ((TextBox)sender).Text = Convert.ToString(FormView1.DataItem == null ? null : DataBinder.Eval(FormView1.DataItem, "Name"));
         }
 
         protected void OrderNoTextBox_Init(object sender, EventArgs e)
         {
-            ((TextBox)sender).Text = Convert.ToString(Eval("OrderNo"));
+            ((TextBox)sender).Text = Convert.ToString(FormView1.DataItem == null ? null : DataBinder.Eval(FormView1.DataItem, "OrderNo"));
         }
 
         protected void cbx_Censor_Init(object sender, EventArgs e)
         {
-            ((CheckBox)sender).Checked = Convert.ToBoolean(Eval("Censor"));
+            ((CheckBox)sender).Checked = Convert.ToBoolean(FormView1.DataItem == null ? null : DataBinder.Eval(FormView1.DataItem, "Censor"));
         }
         #endregion
 

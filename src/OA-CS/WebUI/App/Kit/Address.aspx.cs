@@ -7,9 +7,15 @@ namespace Web.App.Kit
 {
     public partial class Address : System.Web.UI.Page
     {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack) { ddl_Kind.DataBind(); ddl_Team.DataBind(); }
+        }
+
         protected void GridView1_DataBound(object sender, EventArgs e)
         {
             this.lbl_Total.Text = string.Format("共找到 {0} 个联系人", this.SqlDataSource1.Select(DataSourceSelectArguments.Empty).Cast<object>().Count());
+            if (this.GridView1.BottomPagerRow != null) this.GridView1.BottomPagerRow.Visible = true;
         }
 
         protected void CleanKeyword(object sender, EventArgs e)
@@ -27,8 +33,9 @@ namespace Web.App.Kit
                     idlist = string.Concat(new object[] { idlist, this.GridView1.DataKeys[row.RowIndex].Value, "," });
                 }
             }
-            string[] BllParams = new string[] { "userid in (" + idlist + ")" };
-            Lib.Delete("system_Address", BllParams);
+            string[] BllParams = new string[] { "userid in (" + idlist.TrimEnd(',') + ")" };
+            if (idlist != "") Lib.Delete("system_Address", BllParams);
+            this.GridView1.DataBind();
         }
 
         protected void btnSearch0_Click(object sender, EventArgs e)

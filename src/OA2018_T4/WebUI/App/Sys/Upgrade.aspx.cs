@@ -39,7 +39,7 @@ namespace Web.App.Sys
         #region 软件注册
         protected void btnRegSoft_Click(object sender, System.EventArgs e)
         {
-            System.Data.IDataReader dr = Web.Lib.GetSingle("system_Licenses", "Id,Licenses,RegCode,RegName", "ProductName='" + ddlProductCode.SelectedItem.Text.Replace("'", "''") + "' ORDER BY Id DESC");
+            System.Data.IDataReader dr = global::Web.Lib.GetSingle("system_Licenses", "Id,Licenses,RegCode,RegName", "ProductName='" + ddlProductCode.SelectedItem.Text.Replace("'", "''") + "' ORDER BY Id DESC");
             if (dr != null && dr.Read())
             {
                 Lib.ExecSql("UPDATE system_Licenses SET RegName='" + tbxRegName.Text.Trim().Replace("'", "''") + "',RegCode='" + tbxRegCode.Text.Trim().Replace("'", "''") + "',RegKey=" + Subsystem.SecurityConvert.StringToLong(tbxRegCode.Text) + ",RegDate=GETDATE() WHERE Id=" + dr["Id"]);
@@ -107,7 +107,7 @@ namespace Web.App.Sys
         }
         protected void VersionTextBox_Init(object sender, EventArgs e)
         {
-            System.Data.IDataReader dr = Web.Lib.GetSingle("system_Upgrade", "Version", "1=1 ORDER BY Version DESC");
+            System.Data.IDataReader dr = global::Web.Lib.GetSingle("system_Upgrade", "Version", "1=1 ORDER BY Version DESC");
             if (dr != null && dr.Read())
             {
                 string Result = this.GetUpgradeVersion(dr["Version"].ToString());
@@ -125,8 +125,8 @@ namespace Web.App.Sys
             if (e.AffectedRows > 0)
             {
                 //更新全局SYSTEM_RELEASEDATE变量值
-                Web.Lib.Set_ReleaseDate(e.Command.Parameters["ReleaseDate"].Value.ToString());
-                Web.SystemWeb.Session["indexPage"] = null;//考勤打卡首页消息控制
+                global::Web.Lib.Set_ReleaseDate(e.Command.Parameters["ReleaseDate"].Value.ToString());
+                global::Web.SystemWeb.Session["indexPage"] = null;//考勤打卡首页消息控制
                 DropDownList1.DataBind();
                 FormView1.DefaultMode = FormViewMode.ReadOnly;
                 DropDownList1.SelectedValue = ((System.Web.UI.WebControls.TextBox)((System.Web.UI.WebControls.FormView)FormView1).FindControl("VersionTextBox")).Text.Trim();
@@ -214,7 +214,7 @@ namespace Web.App.Sys
             string temps = var_Path + "\\update.sql";
             if (File.Exists(temps))
             {
-                string ls_sql = Web.App.Core.Tools.ReadToEnd(temps, System.Text.Encoding.UTF8);
+                string ls_sql = global::Web.App.Core.Tools.ReadToEnd(temps, System.Text.Encoding.UTF8);
                 StringReader sr = new StringReader(ls_sql);
                 System.Text.StringBuilder err_db = new System.Text.StringBuilder();
                 string ls_line = "", ls_GO = "";
@@ -364,11 +364,11 @@ namespace Web.App.Sys
 
             string Product_Name = "";
             if (dtProductCode != null && dtProductCode.Rows.Count > 0)
-                Product_Name = Web.Lib.GetString(dtProductCode.Rows[0]["ProductCode"]);
+                Product_Name = global::Web.Lib.GetString(dtProductCode.Rows[0]["ProductCode"]);
 
             Lib.AddLogQ("system_Upgrade", Core.Const.SYS_EDITTYPE_INSERT, 0, Convert.ToInt32(Version), Product_Name,
                 new object[] { "ProductCode", "Version", "ReleaseDate", "Subject", "Description", "UpdateDataBase", "UpdateProgram", "Censor" },
-                new object[] { dtProductCode == null || dtProductCode.Rows.Count == 0 ? ProductCode : Web.Lib.GetString(dtProductCode.Rows[0]["ProductCode"]), Version, ReleaseDate, Subject, Description, UpdateDataBase, UpdateProgram, Censor });
+                new object[] { dtProductCode == null || dtProductCode.Rows.Count == 0 ? ProductCode : global::Web.Lib.GetString(dtProductCode.Rows[0]["ProductCode"]), Version, ReleaseDate, Subject, Description, UpdateDataBase, UpdateProgram, Censor });
         }
         #endregion
 

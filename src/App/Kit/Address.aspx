@@ -6,6 +6,12 @@
 <head runat="server">
     <title>联系人查询</title>
     <link rel="stylesheet" type="text/css" href="../../Content/web.min.css" />
+    <script type="text/javascript" src="../../Scripts/jquery-1.min.js"></script>
+    <script type="text/javascript">
+        function CheckAll(box) {
+            $("input[type=checkbox][id$=cbxCheck]:enabled").prop("checked", box.checked);
+        }
+    </script>
 </head>
 <body>
     <form id="form1" runat="server" defaultbutton="btnSearch" onsubmit="parent.popup(window.frameElement.contentWindow);return true;">
