@@ -2,7 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Specialized;
 using System.Configuration;
+using System.IO;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -23,12 +25,38 @@ namespace Web
         /// 补上 Mono 与 .NET 数据控件的两处差异（页面按 .NET 的行为编写）：
         /// 1. 重新绑定前 .NET 清除子控件的视图状态，Mono 没有，新行会载入旧行的状态而出错；
         /// 2. Mono 的 GridView 更新行时把 DataKeyNames 中的字段从新值里去掉了（.NET 保留它们），
-        ///    而页面在编辑行里绑定这些字段（如 DataKeyNames="Id,Name" 时编辑 Name）。
+        ///    而页面在编辑行里绑定这些字段（如 DataKeyNames="Id,Name" 时编辑 Name）；
+        /// 3. Mono 在多行文本框的 textarea 开始标记后按缩进写入制表符，浏览器把它们当作内容提交回来，
+        ///    每保存一次就多几个：输出时去掉。
         /// </summary>
         protected void Application_PreRequestHandlerExecute(object sender, EventArgs e)
         {
             Page page = Context.Handler as Page;
-            if (page != null) page.InitComplete += delegate { FixDataControls(page); };
+            if (page == null) return;
+            page.InitComplete += delegate { FixDataControls(page); };
+            Response.Filter = new TextareaFilter(Response);
+        }
+
+        private sealed class TextareaFilter : MemoryStream
+        {
+            private readonly HttpResponse response;
+            private readonly Stream output;
+
+            public TextareaFilter(HttpResponse response)
+            {
+                this.response = response;
+                output = response.Filter;
+            }
+
+            public override void Close()
+            {
+                byte[] bytes = ToArray();
+                if (response.ContentType == "text/html")
+                    bytes = response.ContentEncoding.GetBytes(Regex.Replace(response.ContentEncoding.GetString(bytes), "(<textarea[^>]*>\r\n)\t+", "$1"));
+                output.Write(bytes, 0, bytes.Length);
+                output.Close();
+                base.Close();
+            }
         }
 
         private static readonly FieldInfo pendingViewState = typeof(Control).GetField("pendingVS", BindingFlags.Instance | BindingFlags.NonPublic);

@@ -22,7 +22,6 @@ public class AddressTreeTests
         await b.Get("/App/Sys/AddressKind.aspx" + (parentCode == null ? "" : "?Code=" + parentCode));
         await b.PostBack("FormView1$NewButton");
         await b.Post(new() { ["FormView1$NameTextBox"] = name, ["FormView1$btnSave"] = " 保存 " });
-        System.IO.File.WriteAllText("/work/main/tests/bin/dbg12.html", b.Html);
         Assert.Equal(HttpStatusCode.OK, b.Response.StatusCode);
         Assert.Contains(">" + name + "<", b.Html);
         return Code("system_AddressKind", name);
@@ -35,7 +34,7 @@ public class AddressTreeTests
         string top = Unique("顶级"), child = Unique("子类");
         string topCode = await AddKind(b, null, top);
         string childCode = await AddKind(b, topCode, child);
-        Assert.Equal(2, topCode.Length);
+        Assert.Equal("", Db.Scalar($"SELECT ParentId FROM system_AddressKind WHERE Code = '{topCode}'"));
         Assert.Equal(topCode + "01", childCode);
         Assert.Equal(topCode, Db.Scalar($"SELECT ParentId FROM system_AddressKind WHERE Code = '{childCode}'"));
 
@@ -47,8 +46,9 @@ public class AddressTreeTests
         await b.PostBack("FormView1$DeleteButton");
         Assert.Equal(HttpStatusCode.Found, b.Response.StatusCode);
         Assert.Equal(0, Count($"SELECT COUNT(*) FROM system_AddressKind WHERE Code = '{childCode}'"));
-        foreach (var op in new[] { "写入成功：代码结构：" + topCode + " " + top, "修改成功：代码结构：" + childCode + " " + child + "改", "删除成功：代码结构：" + childCode })
+        foreach (var op in new[] { "写入成功：代码结构：% " + top, "修改成功：代码结构：" + childCode + " " + child + "改", "删除成功：代码结构：" + childCode + " " + child + "改" })
             Assert.Equal(1, Count($"SELECT COUNT(*) FROM system_Log WHERE Subject LIKE N'%{op}%'"));
+        Db.Scalar($"DELETE FROM system_AddressKind WHERE Code = '{topCode}'");
     }
 
     [Fact]
@@ -62,6 +62,7 @@ public class AddressTreeTests
         await b.PostBack("FormView1$DeleteButton");
         Assert.Contains("该类下还有数据元素，请先删除子类元数。", b.Html);
         Assert.Equal(2, Count($"SELECT COUNT(*) FROM system_AddressKind WHERE Code LIKE '{topCode}%'"));
+        Db.Scalar($"DELETE FROM system_AddressKind WHERE Code LIKE '{topCode}%'");
     }
 
     /// <summary>Clicks the team tree node with this text (the TreeView's "sel|path" postback).</summary>

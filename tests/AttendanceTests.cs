@@ -109,14 +109,15 @@ public class AttendanceTests
         return b.PostBack(m.Groups[1].Value, m.Groups[2].Value);
     }
 
-    /// <summary>A month of its own, far ahead (all its days are still to come), with a public holiday on the 15th.</summary>
-    static (DateTime month, string type) Month()
+    /// <summary>A month of its own, far ahead (all its days are still to come), with a public holiday on its first Sunday; returns that day.</summary>
+    static (DateTime month, string type, int sunday) Month()
     {
         var month = new DateTime(2200 + Random.Shared.Next(700), 1 + Random.Shared.Next(12), 1);
+        int sunday = 1 + (7 - (int)month.DayOfWeek) % 7;
         string type = Unique("假");
         Db.Scalar($"INSERT INTO system_HolidayType (Type, BackColor) VALUES (N'{type}', 'PapayaWhip')");
-        Db.Scalar($"INSERT INTO system_HumanPublicHolidaySet (HolidayDate, Type) VALUES ('{month:yyyy-MM}-15', N'{type}')");
-        return (month, type);
+        Db.Scalar($"INSERT INTO system_HumanPublicHolidaySet (HolidayDate, Type) VALUES ('{month:yyyy-MM}-{sunday:00}', N'{type}')");
+        return (month, type, sunday);
     }
 
     static void Forget(DateTime month, string type) =>
@@ -125,14 +126,14 @@ public class AttendanceTests
     [Fact]
     public async Task ASavedSettingIsShownAgainForItsMonthAndADifferentMonthShowsNone()
     {
-        var (month, type) = Month();
+        var (month, type, sunday) = Month();
         try
         {
             var b = await Setting(month);
-            Assert.Contains("background-color:PapayaWhip", b.Html);
+            Assert.Matches("background-color:PapayaWhip;[^>]*><a [^>]*>" + sunday + "<", b.Html);
             await Save(b, "AddButton", new() { [b.Name("time11")] = "9:00:00" });
             Assert.Equal(("9:00:00", "12:00:00"), (Selected(b, "time11"), Selected(b, "time10")));
-            Assert.Equal((true, false), (Checked(b, "cbx14_1"), Checked(b, "cbx15_1")));
+            Assert.Equal((false, true), (Checked(b, $"cbx{sunday}_1"), Checked(b, $"cbx{sunday + 1}_3")));
 
             await Turn(b, 1);
             Assert.Contains("保存考勤设置（新增）", b.Html);
@@ -146,15 +147,15 @@ public class AttendanceTests
     [Fact]
     public async Task AnEditedSettingIsSaved()
     {
-        var (month, type) = Month();
+        var (month, type, sunday) = Month();
         try
         {
             var b = await Setting(month);
             await Save(b, "AddButton", new());
-            await Save(b, "UpdateButton", new() { [b.Name("time10")] = "13:00:00", [b.Name("cbx2_1")] = null, [b.Name("cbx15_1")] = "on" });
+            await Save(b, "UpdateButton", new() { [b.Name("time10")] = "13:00:00", [b.Name($"cbx{sunday + 1}_1")] = null, [b.Name($"cbx{sunday}_1")] = "on" });
             b = await Setting(month);
             Assert.Equal("13:00:00", Selected(b, "time10"));
-            Assert.Equal((false, true), (Checked(b, "cbx2_1"), Checked(b, "cbx15_1")));
+            Assert.Equal((false, true), (Checked(b, $"cbx{sunday + 1}_1"), Checked(b, $"cbx{sunday}_1")));
         }
         finally { Forget(month, type); }
     }

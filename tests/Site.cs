@@ -93,6 +93,21 @@ public sealed class Browser
         return Post(all);
     }
 
+    /// <summary>Posts the page's first form as multipart/form-data, changed by <paramref name="fields"/>, with one file in <paramref name="fileField"/>.</summary>
+    public async Task<string> PostFile(Dictionary<string, string> fields, string fileField, string fileName, string contentType, byte[] bytes)
+    {
+        var form = Fields(Html);
+        foreach (var f in fields) form[f.Key] = f.Value;
+        var content = new MultipartFormDataContent();
+        foreach (var f in form) content.Add(new StringContent(f.Value), f.Key);
+        var file = new ByteArrayContent(bytes);
+        file.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(contentType);
+        content.Add(file, fileField, fileName);
+        Response = await http.PostAsync(Url, content);
+        Html = await Response.Content.ReadAsStringAsync();
+        return Html;
+    }
+
     /// <summary>The full name of the first field, button or postback link whose name ends with <paramref name="id"/>
     /// (e.g. "tbxName" finds "GridView1$ctl03$tbxName").</summary>
     public string Name(string id)

@@ -30,7 +30,7 @@ namespace Business.Extend
         public const string ThreeLevel = "LEN(Code) = LEN('{0}')";
 
         /// <summary>分类 {0} 的直接下级（DataTable.Select 条件）</summary>
-        public const string FourLevel = "Code LIKE '{0}__'";
+        public const string FourLevel = "Code LIKE '{0}%' AND LEN(Code) = LEN('{0}') + 2";
 
         static readonly object sync = new object();
 

@@ -78,11 +78,11 @@ namespace Web
             return dt.DefaultView;
         }
 
-        /// <summary>用户是否在权限规则（逗号分隔的用户名）内；mode 1：规则为空即全部用户（“不设置默认为全部用户”）</summary>
+        /// <summary>用户是否在权限规则（逗号分隔的用户名）内；规则为空即全部用户（“不设置默认为全部用户”）</summary>
         public static bool InRule(string rule, string userName, int mode)
         {
             if (string.IsNullOrEmpty(userName)) return false;
-            if (string.IsNullOrWhiteSpace(rule)) return mode == 1;
+            if (string.IsNullOrWhiteSpace(rule)) return true;
             foreach (string name in rule.Split(','))
                 if (string.Equals(name.Trim(), userName, StringComparison.OrdinalIgnoreCase)) return true;
             return false;

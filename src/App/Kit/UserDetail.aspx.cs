@@ -20,6 +20,8 @@ namespace Web.App.Kit
 
         protected void Page_Init(object sender, EventArgs e)
         {
+            // Mono 的 FormView 区分命令名的大小写（.NET 不区分）：保存按钮的 "insert"/"update" 改为 "Insert"/"Update"
+            FormView1.ItemCreated += delegate { Button save = FormView1.FindControl("btnSave") as Button; if (save != null && save.CommandName != "") save.CommandName = char.ToUpper(save.CommandName[0]) + save.CommandName.Substring(1); };
             string user = Request.QueryString["user"] ?? User.Identity.Name;
             SqlDataSource1.SelectParameters["UserName"].DefaultValue = User.Identity.Name;
             FormView1.DefaultMode = string.Equals(user, User.Identity.Name, StringComparison.OrdinalIgnoreCase) ? FormViewMode.Edit : FormViewMode.ReadOnly;

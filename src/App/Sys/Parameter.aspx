@@ -135,10 +135,8 @@
                             <li>电子邮件：<asp:TextBox ID="tbx_Email" runat="server" Width="40%" CssClass="border" Text='<%# Bind("Email") %>' OnInit="EmailTextBox_Init"></asp:TextBox></li>
                             <li>帐 户 名：<asp:TextBox ID="tbx_Name" runat="server" Width="40%" CssClass="border" Text='<%# Bind("UserName") %>'></asp:TextBox></li>
                             <li>发送服务器（SMTP）：<asp:TextBox ID="tbx_SMTP" runat="server" Width="40%" CssClass="border" Text='<%# Bind("SMTP") %>' OnInit="tbx_SMTP_Init"></asp:TextBox>
-                                端口：<asp:DropDownList ID="ddl_SMTP_Port" runat="server" CssClass="border" SelectedValue='<%# Eval("SMTP_Port") %>'>
-                                    <asp:ListItem Value="25">25</asp:ListItem>
-                                    <asp:ListItem Value="465">465</asp:ListItem>
-                                    <asp:ListItem Value="587">587</asp:ListItem>
+                                端口：<asp:DropDownList ID="ddl_SMTP_Port" runat="server" CssClass="border" SelectedValue='<%# Convert.ToString(Eval("SMTP_Port")) %>'
+                                    DataSource='<%# System.Linq.Enumerable.Distinct(new[] { "25", "465", "587", Convert.ToString(Eval("SMTP_Port")) }) %>'>
                                 </asp:DropDownList>
                                 <asp:CheckBox ID="cbx_SMTP_SSL" runat="server" Checked='<%# Bind("SMTP_SSL") %>' Text="SSL" OnInit="cbxSMTP_SSL_Init" /></li>
                             <li class="aligncenter">

@@ -35,8 +35,8 @@ namespace Web.App.Sys
             }
 
             DataSet ds = SqlHelper.ExecuteDataset(ConnDB.ConnWeb, CommandType.Text, "SELECT dbo.system_HumanPublicHolidaySet.HolidayDate, system_HolidayType.Type,system_HolidayType.BackColor FROM dbo.system_HolidayType  INNER JOIN dbo.system_HumanPublicHolidaySet ON dbo.system_HolidayType.Type = dbo.system_HumanPublicHolidaySet.Type WHERE dbo.system_HumanPublicHolidaySet.HolidayDate >= @StartDate AND dbo.system_HumanPublicHolidaySet.HolidayDate <= @EndDate",
-            new SqlParameter("@StartDate", Convert.ToDateTime(e.Day.Date.ToShortDateString()).AddDays(Convert.ToDouble(1 - Convert.ToInt16(e.Day.Date.DayOfWeek)))),
-            new SqlParameter("@EndDate", Convert.ToDateTime(e.Day.Date.ToShortDateString()).AddDays(Convert.ToDouble(7 - Convert.ToInt16(e.Day.Date.DayOfWeek)))));
+            new SqlParameter("@StartDate", Convert.ToDateTime(e.Day.Date.ToShortDateString()).AddDays(Convert.ToDouble(1 - ((Convert.ToInt16(e.Day.Date.DayOfWeek) + 6) % 7 + 1)))),
+            new SqlParameter("@EndDate", Convert.ToDateTime(e.Day.Date.ToShortDateString()).AddDays(Convert.ToDouble(7 - ((Convert.ToInt16(e.Day.Date.DayOfWeek) + 6) % 7 + 1)))));
           
             if (e.Day.IsSelectable == true)
             {
@@ -71,8 +71,8 @@ namespace Web.App.Sys
             }
 
             DataSet ds = SqlHelper.ExecuteDataset(ConnDB.ConnWeb, CommandType.Text, "SELECT dbo.system_HumanPublicHolidaySet.HolidayDate, system_HolidayType.Type,system_HolidayType.BackColor FROM dbo.system_HolidayType  INNER JOIN dbo.system_HumanPublicHolidaySet ON dbo.system_HolidayType.Type = dbo.system_HumanPublicHolidaySet.Type WHERE dbo.system_HumanPublicHolidaySet.HolidayDate >= @StartDate AND dbo.system_HumanPublicHolidaySet.HolidayDate <= @EndDate",
-            new SqlParameter("@StartDate", Convert.ToDateTime(e.Day.Date.ToShortDateString()).AddDays(Convert.ToDouble(1 - Convert.ToInt16(e.Day.Date.DayOfWeek)))),
-            new SqlParameter("@EndDate", Convert.ToDateTime(e.Day.Date.ToShortDateString()).AddDays(Convert.ToDouble(7 - Convert.ToInt16(e.Day.Date.DayOfWeek)))));
+            new SqlParameter("@StartDate", Convert.ToDateTime(e.Day.Date.ToShortDateString()).AddDays(Convert.ToDouble(1 - ((Convert.ToInt16(e.Day.Date.DayOfWeek) + 6) % 7 + 1)))),
+            new SqlParameter("@EndDate", Convert.ToDateTime(e.Day.Date.ToShortDateString()).AddDays(Convert.ToDouble(7 - ((Convert.ToInt16(e.Day.Date.DayOfWeek) + 6) % 7 + 1)))));
 
             if (e.Day.IsSelectable == true)
             {
