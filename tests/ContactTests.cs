@@ -54,25 +54,32 @@ public class ContactTests
     [Fact]
     public async Task TheKindListNarrowsTheSearch()
     {
-        string key = Key(), code = "9" + key[..5];
+        string key = Key(), code = "9" + Random.Shared.Next(100000);
         Db.Scalar("INSERT INTO system_AddressKind (ParentId, Code, Censor, Name) VALUES (N'', N'" + code + "', 1, N'分类" + key + "')");
-        Contact("甲" + key, code, "admin");
-        Contact("乙" + key, "01", "admin");
-        var b = await Search(await Browser.SignedIn(), key, code);
-        Assert.Contains("甲" + key, b.Html);
-        Assert.DoesNotContain("乙" + key, b.Html);
+        try
+        {
+            Contact("甲" + key, code, "admin");
+            Contact("乙" + key, "01", "admin");
+            var b = await Search(await Browser.SignedIn(), key, code);
+            Assert.Contains("甲" + key, b.Html);
+            Assert.DoesNotContain("乙" + key, b.Html);
+        }
+        finally { Db.Scalar("DELETE FROM system_AddressKind WHERE Code = N'" + code + "'"); }
     }
 
     [Fact]
     public async Task OnlyKindsAndTeamsTheUserMayWriteAreOffered()
     {
-        string key = Key();
-        Db.Scalar("INSERT INTO system_AddressKind (ParentId, Code, Censor, Name, RuleWrite) VALUES (N'', N'8" + key[..5] + "', 1, N'可写" + key + "', N'user1,admin')");
-        Db.Scalar("INSERT INTO system_AddressKind (ParentId, Code, Censor, Name, RuleWrite) VALUES (N'', N'7" + key[..5] + "', 1, N'不可写" + key + "', N'user1')");
-        var b = await Browser.SignedIn();
-        await b.Get("/App/Kit/AddressPost.aspx");
-        Assert.Contains("可写" + key, b.Html);
-        Assert.DoesNotContain("不可写" + key, b.Html);
+        string key = Key(), code = Random.Shared.Next(100000).ToString();
+        Db.Scalar("INSERT INTO system_AddressKind (ParentId, Code, Censor, Name, RuleWrite) VALUES (N'', N'8" + code + "', 1, N'可写" + key + "', N'user1,admin'), (N'', N'7" + code + "', 1, N'不可写" + key + "', N'user1')");
+        try
+        {
+            var b = await Browser.SignedIn();
+            await b.Get("/App/Kit/AddressPost.aspx");
+            Assert.Contains("可写" + key, b.Html);
+            Assert.DoesNotContain("不可写" + key, b.Html);
+        }
+        finally { Db.Scalar("DELETE FROM system_AddressKind WHERE Code IN (N'8" + code + "', N'7" + code + "')"); }
     }
 
     [Fact]

@@ -105,11 +105,6 @@ namespace Web
             ((TextBox)(sender)).Attributes["onkeyup"] = "if(ruta.value=='')ruta.value=pinyin.value(this.value);else ruta.title=pinyin.value(this.value);";
         }
 
-        protected void Readonly_Init(object sender, EventArgs e)
-        {
-            ((TextBox)sender).Attributes.Add("readonly", "readonly");
-        }
-
         protected void cbx_Censor_Init(object sender, EventArgs e)
         {
             ((CheckBox)(sender)).Attributes["onclick"] = "if(ruta.value=='')ruta.value=pinyin.value(form1.FormView1$tbxName1.value);";

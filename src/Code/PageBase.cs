@@ -102,10 +102,10 @@ namespace Web
             if (node.Parent == null) tree.Nodes.Remove(node); else node.Parent.ChildNodes.Remove(node);
         }
 
-        /// <summary>只读输入框（由选择对话框填写）：获得焦点即离开</summary>
+        /// <summary>只读输入框（由选择对话框填写）</summary>
         protected void Readonly_Init(object sender, EventArgs e)
         {
-            ((System.Web.UI.WebControls.TextBox)sender).Attributes.Add("onfocus", ((System.Web.UI.WebControls.TextBox)sender).ClientID + ".blur();");
+            ((System.Web.UI.WebControls.TextBox)sender).Attributes.Add("readonly", "readonly");
         }
 
         /// <summary>执行 SQL，结果集读入内存后返回其读取器（连接已关闭）</summary>

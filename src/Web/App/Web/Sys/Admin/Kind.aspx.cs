@@ -38,26 +38,6 @@ namespace Web.App.Web.Sys.Admin
             TreeView1.DataBind();
         }
 
-        protected void NameTextBox_Init(object sender, EventArgs e)
-        {
-            ((TextBox)(sender)).Attributes["onkeyup"] = "if(ruta.value=='')ruta.value=pinyin.value(this.value);else ruta.title=pinyin.value(this.value);";
-        }
-
-        protected void Readonly_Init(object sender, EventArgs e)
-        {
-            ((TextBox)sender).Attributes.Add("readonly", "readonly");
-        }
-
-        protected void cbx_Censor_Init(object sender, EventArgs e)
-        {
-            ((CheckBox)(sender)).Attributes["onclick"] = "if(ruta.value=='')ruta.value=pinyin.value(form1.FormView1$tbxName1.value);";
-        }
-
-        protected void OrderNoTextBox_Init(object sender, EventArgs e)
-        {
-            ((TextBox)(sender)).Attributes["onkeypress"] = "return number(event)";
-        }
-
         protected void InsertButton_Click(object sender, EventArgs e)
         {
             base.InsertButton_Click(sender, e);
