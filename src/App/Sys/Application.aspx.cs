@@ -188,7 +188,7 @@ namespace Web.App.Sys
         protected new void btn_Save_Click(object sender, EventArgs e)
         {
             saveRow = ((Control)sender).NamingContainer;
-            foreach (Parameter parameter in SqlDataSource1.InsertParameters) parameter.DefaultValue = InputValue(saveRow, parameter.Name);
+            foreach (System.Web.UI.WebControls.Parameter parameter in SqlDataSource1.InsertParameters) parameter.DefaultValue = InputValue(saveRow, parameter.Name);
             try
             {
                 SqlDataSource1.Insert();
