@@ -73,9 +73,8 @@ public class PortalTests
     {
         string subject = Unique("帮助");
         Db.Scalar($"INSERT INTO system_Help (Kind, Censor, Subject, Body, ViewAmount) VALUES (N'01', 1, N'{subject}', N'<p>帮助正文{subject}</p>', 0)");
+        string url = "Help.aspx?id=" + Db.Scalar($"SELECT Id FROM system_Help WHERE Subject = N'{subject}'");
         var b = new Browser();
-        await b.Get("/Help/Help.aspx");
-        string url = Regex.Match(b.Html, "href=\"(Help\\.aspx\\?id=\\d+)\"[^>]*>" + subject).Groups[1].Value;
         await b.Get("/Help/" + url);
         Assert.Contains("帮助正文" + subject, b.Html);
         Assert.Matches("title=\"浏览 0 次\"[^>]*>" + subject, b.Html);

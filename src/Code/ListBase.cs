@@ -253,12 +253,47 @@ namespace Web
         #endregion
 
         #region 捷径代码
-        /// <summary>
-        /// SqlDataSource1_Init 初始化事件
-        /// </summary>
+
         protected void SqlDataSource1_Init(object sender, EventArgs e)
         {
+            // 初始化SQL数据库
             InitSqlDataSource();
+        }
+
+        protected void CleanKeyword(object sender, EventArgs e)
+        {
+            // 清空关键字
+            tbx_Keyword.Text = "";
+        }
+
+        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // 每页数量改变
+            ddlPageSizeSelectedIndexChanged(sender, e);
+        }
+
+        protected void ddlPageIndex_Init(object sender, EventArgs e)
+        {
+            // 初始页码
+            ddlPageIndexInit(sender, e);
+        }
+
+        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // 页码改变
+            ddlPageIndexSelectedIndexChanged(sender, e);
+        }
+
+        protected void ddlMove_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // 移动分类
+			ddlMoveSelectedIndexChanged(sender, e);
+        }
+
+        protected void lbtDeleteAll_Click(object sender, EventArgs e)
+        {
+            // 批量删除选择项
+            lbtDeleteAllClick(sender, e);
         }
 
         /// <summary>
@@ -267,39 +302,6 @@ namespace Web
         protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
         {
             lbl_Total.Text = "总计：" + Lib.IntToStr(e.AffectedRows) + "条";
-        }
-
-        /// <summary>
-        /// 分类改变时清空关键字
-        /// </summary>
-        protected void CleanKeyword(object sender, EventArgs e)
-        {
-            tbx_Keyword.Text = "";
-        }
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            ddlPageSizeSelectedIndexChanged(sender, e);
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            ddlPageIndexInit(sender, e);
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            ddlPageIndexSelectedIndexChanged(sender, e);
-        }
-
-        protected void ddlMove_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            ddlMoveSelectedIndexChanged(sender, e);
-        }
-
-        protected void lbtDeleteAll_Click(object sender, EventArgs e)
-        {
-            lbtDeleteAllClick(sender, e);
         }
 
         /// <summary>

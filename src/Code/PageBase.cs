@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 
 namespace Web
 {
@@ -21,6 +22,58 @@ namespace Web
         {
             get { return new PageUser(Context.User); }
         }
+
+        #region 表格底条（每页条数、页码、批量删除）：本页的表格 GridView1 与数据源 SqlDataSource1
+        private System.Web.UI.WebControls.GridView GridView1
+        {
+            get { return (System.Web.UI.WebControls.GridView)FindControl("GridView1"); }
+        }
+
+        private System.Web.UI.WebControls.SqlDataSource SqlDataSource1
+        {
+            get { return (System.Web.UI.WebControls.SqlDataSource)FindControl("SqlDataSource1"); }
+        }
+
+        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int PageSize = Convert.ToInt32(((DropDownList)sender).SelectedValue);
+
+            GridView1.PageSize = PageSize > 100 ? 1000 : PageSize;
+            if (GridView1.PageIndex * PageSize > GridView1.Rows.Count) GridView1.PageIndex = GridView1.Rows.Count / PageSize + GridView1.Rows.Count % PageSize;
+            GridView1.DataBind();
+        }
+
+        protected void ddlPageIndex_Init(object sender, EventArgs e)
+        {
+            DropDownList ddlPageIndex = (DropDownList)sender;
+            for (int i = 0; i < GridView1.PageCount; i++) ddlPageIndex.Items.Add(new ListItem((i + 1).ToString(), i.ToString()));
+        }
+
+        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            GridView1.PageIndex = Convert.ToInt32(((DropDownList)sender).SelectedValue);
+            GridView1.DataBind();
+        }
+
+        protected void lbtDeleteAll_Click(object sender, EventArgs e)
+        {
+            foreach (GridViewRow row in GridView1.Rows)
+            {
+                if (((CheckBox)row.FindControl("cbxCheck")).Checked == true)
+                {
+                    SqlDataSource1.DeleteParameters["original_Id"].DefaultValue = Convert.ToString(GridView1.DataKeys[row.RowIndex].Values["Id"]);
+                    SqlDataSource1.Delete();
+                }
+            }
+            GridView1.DataBind();
+        }
+
+        /// <summary>只有一页时也显示分页行（批量操作、合计在其中）</summary>
+        protected void GridView1_DataBound(object sender, EventArgs e)
+        {
+            if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
+        }
+        #endregion
 
         /// <summary>当前登录用户名</summary>
         protected string CurrUserName()

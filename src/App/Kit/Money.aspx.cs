@@ -5,7 +5,7 @@ using System.Web.UI;
 
 namespace Web.App.Kit
 {
-    public partial class Money : System.Web.UI.Page
+    public partial class Money : PageBase
     {
         protected void Date1_Init(object sender, EventArgs e)
         {
@@ -16,7 +16,6 @@ namespace Web.App.Kit
         {
             ((TextBox)sender).Text = DateTime.Compare(DateTime.Now.AddDays(6 - (int)DateTime.Now.DayOfWeek), new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(1).AddSeconds(-1)) > 0 ? new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(1).AddSeconds(-1).ToString("yyyy-MM-dd") : DateTime.Now.AddDays(6 - (int)DateTime.Now.DayOfWeek).ToString("yyyy-MM-dd");
         }
-
 
         protected void hdfUserName_Init(object sender, EventArgs e)
         {
@@ -81,40 +80,6 @@ namespace Web.App.Kit
         {
             if (GridView1.EditIndex >= 0 && GridView1.FooterRow != null) ((Button)GridView1.FooterRow.FindControl("btnSave")).Text = "取消";
             if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
-        }
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            int PageSize = Convert.ToInt32(((DropDownList)sender).SelectedValue);
-
-            GridView1.PageSize = PageSize > 100 ? 1000 : PageSize;
-            if (GridView1.PageIndex * PageSize > GridView1.Rows.Count) GridView1.PageIndex = GridView1.Rows.Count / PageSize + GridView1.Rows.Count % PageSize;
-            GridView1.DataBind();
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            DropDownList ddlPageIndex = (DropDownList)sender;
-            for (int i = 0; i < GridView1.PageCount; i++) ddlPageIndex.Items.Add(new ListItem((i + 1).ToString(), i.ToString()));
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            GridView1.PageIndex = Convert.ToInt32(((DropDownList)sender).SelectedValue);
-            GridView1.DataBind();
-        }
-
-        protected void lbtDeleteAll_Click(object sender, EventArgs e)
-        {
-            foreach (GridViewRow row in GridView1.Rows)
-            {
-                if (((CheckBox)row.FindControl("cbxCheck")).Checked == true)
-                {
-                    SqlDataSource1.DeleteParameters["original_Id"].DefaultValue = Convert.ToString(GridView1.DataKeys[row.RowIndex].Values["Id"]);
-                    SqlDataSource1.Delete();
-                }
-            }
-            GridView1.DataBind();
         }
 
         protected void tbxName_Init(object sender, EventArgs e)

@@ -20,14 +20,11 @@ namespace Web.App.Web.Serve.Adm
                 Response.Redirect("/NoPower.htm"); Response.End(); return;
             }
 
-
             if (!IsPostBack)
             {
                 btnSearch.Attributes["onclick"] = "parent.popup(window.frameElement.contentWindow);";
             }
         }
-
-
 
         /// <summary>
         /// 初始化数据
@@ -53,60 +50,10 @@ namespace Web.App.Web.Serve.Adm
             return (value ?? "").Replace("'", "''");
         }
 
-
-
-
-
-
-
-
-        protected void SqlDataSource1_Init(object sender, EventArgs e)
-        {
-            // 初始化SQL数据库
-            InitSqlDataSource();
-        }
         protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
         {
             InitData();
         }
-
-
-        protected void CleanKeyword(object sender, EventArgs e)
-        {
-            // 清空关键字
-            tbx_Keyword.Text = "";
-        }
-
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // 每页数量改变
-            ddlPageSizeSelectedIndexChanged(sender, e);
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            // 初始页码
-            ddlPageIndexInit(sender, e);
-        }
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // 页码改变
-            ddlPageIndexSelectedIndexChanged(sender, e);
-        }
-
-
-        protected void ddlMove_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // 移动分类
-			ddlMoveSelectedIndexChanged(sender, e);
-        }
-
-        protected void lbtDeleteAll_Click(object sender, EventArgs e)
-        {
-            // 批量删除选择项
-            lbtDeleteAllClick(sender, e);
-        }
-
 
         protected void GridView1_DataBound(object sender, EventArgs e)
         {
@@ -114,10 +61,6 @@ namespace Web.App.Web.Serve.Adm
             base.hdfUser_Init(hdfUser, e);
             base.hdfUserText_Init(hdfUserText, e);
         }
-
-
-
-
 
         protected void hdfUser_Init(object sender, EventArgs e)
         {
