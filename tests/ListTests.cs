@@ -87,6 +87,19 @@ public class ListTests
         Assert.EndsWith("/NoPower.htm", b.Response.Headers.Location.ToString());
     }
 
+    [Fact]
+    public async Task ShowMovesTheTickedArticlesWithItsMoveButton()
+    {
+        string u = Unique();
+        string to = Kind("Show", u + "01", u + "乙类");
+        int id = Article("Show", Kind("Show", u, u + "甲类"), u + "文章");
+        var b = await Browser.SignedIn();
+        await b.Get("/App/Web/Show/Adm/List.aspx");
+        await b.Post(new() { ["tbx_Keyword"] = u, ["btnSearch"] = "搜索" });
+        await b.Post(new() { [b.Name("ddlMove")] = to, [Target(Row(b.Html, u + "文章"), "cbxCheck")] = "on", [b.Name("btnMove")] = "移动" });
+        Assert.Equal(to, Db.Scalar($"SELECT Kind FROM Web_Show WHERE Id = {id}"));
+    }
+
     [Theory]
     [InlineData("Info")]
     [InlineData("Archive")]

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Threading.Tasks;
@@ -24,6 +25,29 @@ public class LoginTests
         var b = new Browser();
         await b.Get("/Login.aspx");
         await b.Post(new() { ["tbx_UserName"] = user, ["tbx_Password"] = password, ["ibtLogin.x"] = "3", ["ibtLogin.y"] = "3" });
+        Assert.Equal(HttpStatusCode.OK, b.Response.StatusCode);
+        Assert.Contains(notice, b.Html);
+    }
+
+    [Theory]
+    [InlineData(0, 1, "该帐号尚未通过审核")]
+    [InlineData(1, 0, "该帐号已被停用")]
+    public async Task AnUnapprovedOrDisabledAccountIsRefusedWithItsNotice(int approved, int enabled, string notice)
+    {
+        // An account with user1's password (user123), approved in Membership or enabled in system_UserDetail or not.
+        string name = "u" + Guid.NewGuid().ToString("N")[..8], id = Guid.NewGuid().ToString();
+        Db.Scalar($@"INSERT INTO aspnet_Users (ApplicationId, UserId, UserName, LoweredUserName, IsAnonymous, LastActivityDate)
+            SELECT ApplicationId, '{id}', '{name}', '{name}', 0, GETDATE() FROM aspnet_Users WHERE UserName = 'user1';
+            INSERT INTO aspnet_Membership (ApplicationId, UserId, Password, PasswordFormat, PasswordSalt, Email, LoweredEmail, IsApproved, IsLockedOut,
+                CreateDate, LastLoginDate, LastPasswordChangedDate, LastLockoutDate, FailedPasswordAttemptCount, FailedPasswordAttemptWindowStart,
+                FailedPasswordAnswerAttemptCount, FailedPasswordAnswerAttemptWindowStart)
+            SELECT ApplicationId, '{id}', Password, PasswordFormat, PasswordSalt, '{name}@example.com', '{name}@example.com', {approved}, 0,
+                GETDATE(), GETDATE(), GETDATE(), LastLockoutDate, 0, FailedPasswordAttemptWindowStart, 0, FailedPasswordAnswerAttemptWindowStart
+            FROM aspnet_Membership WHERE Email = 'user1@example.com';
+            INSERT INTO system_UserDetail (UserName, UserId, UserNo, TrueName, Kind, Censor) VALUES ('{name}', '{id}', '{name}', '{name}', '01', {enabled})");
+        var b = new Browser();
+        await b.Get("/Login.aspx");
+        await b.Post(new() { ["tbx_UserName"] = name, ["tbx_Password"] = "user123", ["ibtLogin.x"] = "3", ["ibtLogin.y"] = "3" });
         Assert.Equal(HttpStatusCode.OK, b.Response.StatusCode);
         Assert.Contains(notice, b.Html);
     }

@@ -101,6 +101,7 @@ namespace Web
 
         /// <summary>
         /// 初始化SQL数据源：在绑定前（LoadComplete）把各查询参数当前的控件值记入参数的 DefaultValue，供页面的统计查询使用
+        /// （值未变时不改动，免得数据源变更而重新绑定表格）
         /// </summary>
         protected void InitSqlDataSource()
         {
@@ -110,8 +111,8 @@ namespace Web
                 foreach (Parameter parameter in dataSource.SelectParameters)
                 {
                     ControlParameter control = parameter as ControlParameter;
-                    if (control != null)
-                        control.DefaultValue = Convert.ToString(DataBinder.Eval(dataSource.NamingContainer.FindControl(control.ControlID), control.PropertyName));
+                    string value = control == null ? null : Convert.ToString(DataBinder.Eval(dataSource.NamingContainer.FindControl(control.ControlID), control.PropertyName));
+                    if (control != null && control.DefaultValue != value) control.DefaultValue = value;
                 }
             };
         }

@@ -50,7 +50,7 @@
             </dd>
         </dl>
         <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" DataKeyNames="Id,Addresser,Subject" DataSourceID="SqlDataSource1"
-            AllowPaging="True" AllowSorting="True" PageSize="20" CssClass="grid" OnDataBound="GridView1_DataBound">
+            AllowPaging="True" AllowSorting="True" PageSize="20" CssClass="grid" ShowFooter="True" OnDataBound="GridView1_DataBound">
             <EmptyDataTemplate>
                 <asp:LinkButton ID="lbt_New" runat="server" ForeColor="Blue" OnClientClick="parent.addTab('Web_Show_Post','展示发布', 'Web/Show/Adm/Post.aspx', '');return false;" ToolTip="展示发布">展示发布</asp:LinkButton>
             </EmptyDataTemplate>
@@ -73,7 +73,7 @@
                         <asp:LinkButton ID="btnLast" runat="server" CausesValidation="False" CommandArgument="Last" CommandName="Page" Text="尾页"></asp:LinkButton> 
                     </dt>
                     <dd>
-                        <asp:DropDownList ID="ddlMove" runat="server" AppendDataBoundItems="True" AutoPostBack="True" CssClass="border" DataTextField="Name" DataValueField="Code"
+                        <asp:DropDownList ID="ddlMove" runat="server" AppendDataBoundItems="True" CssClass="border" DataTextField="Name" DataValueField="Code"
                             DataSource='<%# Web.Lib.MyCode("Web_ShowKind", "", "RuleWrite", User.Identity.Name, 1) %>' OnSelectedIndexChanged="ddlMove_SelectedIndexChanged">
                             <asp:ListItem Value="0">移动到…</asp:ListItem>
                         </asp:DropDownList>
@@ -175,6 +175,9 @@
                     <HeaderTemplate>
                         <asp:CheckBox ID="cbxCheckAll" runat="server" onclick="CheckAll(this)" ToolTip="全选/全不选" />
                     </HeaderTemplate>
+                    <FooterTemplate>
+                        <asp:Button ID="btnMove" runat="server" Text="移动" OnClick="btnMove_Click" />
+                    </FooterTemplate>
                     <ItemTemplate>
                         <asp:CheckBox ID="cbxCheck" runat="server" ToolTip="选择"
                             Enabled='<%# Web.Lib.InRule(Eval("RuleManage").ToString(), User.Identity.Name, 1) || User.IsInRole("WebShowAdmin") || User.IsInRole("WebAdmin") %>' />

@@ -148,6 +148,14 @@ namespace Web.App.Web.Show.Adm
         }
 
         /// <summary>
+        /// 按钮 - 移动：勾选的信息移到表格底条所选的分类
+        /// </summary>
+        protected void btnMove_Click(object sender, EventArgs e)
+        {
+            ddlMoveSelectedIndexChanged(GridView1.BottomPagerRow.FindControl("ddlMove"), e);
+        }
+
+        /// <summary>
         /// 当前用户姓名 初始化事件
         /// </summary>
         protected void hdfUserText_Init(object sender, EventArgs e)
