@@ -152,14 +152,6 @@ namespace Web
         }
 
         /// <summary>
-        /// 表格底条控件所在的表格
-        /// </summary>
-        private static GridView PagerGrid(object sender)
-        {
-            return (GridView)((Control)sender).BindingContainer.Parent.Parent;
-        }
-
-        /// <summary>
         /// 表格的数据源
         /// </summary>
         private static SqlDataSource GridSource(GridView gridView)

@@ -23,19 +23,15 @@ namespace Web
             get { return new PageUser(Context.User); }
         }
 
-        #region 表格底条（每页条数、页码、批量删除）：本页的表格 GridView1 与数据源 SqlDataSource1
-        private System.Web.UI.WebControls.GridView GridView1
+        #region 表格底条（每页条数、页码、批量删除）：表格是底条控件所在的表格，数据源是表格的数据源
+        protected static GridView PagerGrid(object sender)
         {
-            get { return (System.Web.UI.WebControls.GridView)FindControl("GridView1"); }
-        }
-
-        private System.Web.UI.WebControls.SqlDataSource SqlDataSource1
-        {
-            get { return (System.Web.UI.WebControls.SqlDataSource)FindControl("SqlDataSource1"); }
+            return (GridView)((Control)sender).BindingContainer.Parent.Parent;
         }
 
         protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
         {
+            GridView GridView1 = PagerGrid(sender);
             int PageSize = Convert.ToInt32(((DropDownList)sender).SelectedValue);
 
             GridView1.PageSize = PageSize > 100 ? 1000 : PageSize;
@@ -45,18 +41,22 @@ namespace Web
 
         protected void ddlPageIndex_Init(object sender, EventArgs e)
         {
+            GridView GridView1 = PagerGrid(sender);
             DropDownList ddlPageIndex = (DropDownList)sender;
             for (int i = 0; i < GridView1.PageCount; i++) ddlPageIndex.Items.Add(new ListItem((i + 1).ToString(), i.ToString()));
         }
 
         protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
         {
+            GridView GridView1 = PagerGrid(sender);
             GridView1.PageIndex = Convert.ToInt32(((DropDownList)sender).SelectedValue);
             GridView1.DataBind();
         }
 
         protected void lbtDeleteAll_Click(object sender, EventArgs e)
         {
+            GridView GridView1 = PagerGrid(sender);
+            SqlDataSource SqlDataSource1 = (SqlDataSource)GridView1.NamingContainer.FindControl(GridView1.DataSourceID);
             foreach (GridViewRow row in GridView1.Rows)
             {
                 if (((CheckBox)row.FindControl("cbxCheck")).Checked == true)
@@ -71,6 +71,7 @@ namespace Web
         /// <summary>只有一页时也显示分页行（批量操作、合计在其中）</summary>
         protected void GridView1_DataBound(object sender, EventArgs e)
         {
+            GridView GridView1 = (GridView)sender;
             if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
         }
         #endregion

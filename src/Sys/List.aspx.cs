@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 /// <summary>
 /// 全站搜索：?key= 在各栏目已审核信息的标题中查找，关键字标红，分页显示
 /// </summary>
-public class Sys_List : Page
+public class Sys_List : Web.PageBase
 {
     protected TextBox tbxKey;
     protected Button btnSubmit;
@@ -29,28 +29,5 @@ public class Sys_List : Page
     protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
     {
         if (e.Exception == null) lgl_Msg.Text = "共搜索到 " + e.AffectedRows + " 条记录";
-    }
-
-    /// <summary>表格底条：页码选择</summary>
-    protected void ddlPageIndex_Init(object sender, EventArgs e)
-    {
-        DropDownList ddlPageIndex = (DropDownList)sender;
-        GridView gridView = (GridView)ddlPageIndex.BindingContainer.Parent.Parent;
-        for (int i = 0; i < gridView.PageCount; i++)
-            ddlPageIndex.Items.Add(new ListItem("第" + (i + 1) + "页", i.ToString()));
-        if (gridView.PageCount < 2) ddlPageIndex.Visible = false;
-    }
-
-    protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-    {
-        DropDownList ddlPageIndex = (DropDownList)sender;
-        ((GridView)ddlPageIndex.BindingContainer.Parent.Parent).PageIndex = ddlPageIndex.SelectedIndex;
-    }
-
-    /// <summary>表格底条：每页条数</summary>
-    protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-    {
-        DropDownList ddlPageSize = (DropDownList)sender;
-        ((GridView)ddlPageSize.BindingContainer.Parent.Parent).PageSize = Convert.ToInt32(ddlPageSize.SelectedValue);
     }
 }

@@ -10,7 +10,7 @@ namespace Web.App.Web.Sys
     /// <summary>
     /// 访问统计：总量、本年、本月、今日、昨日、日均、最高，以及访问记录（可按日期查询）
     /// </summary>
-    public class Flux : Page
+    public class Flux : PageBase
     {
         protected HtmlForm form1;
         protected SqlDataSource SqlDataSource1;
@@ -84,29 +84,6 @@ namespace Web.App.Web.Sys
         protected void GridView1_DataBound(object sender, EventArgs e)
         {
             lbl_Total.Text = "总计：" + total + "条";
-        }
-
-        /// <summary>表格底条：页码选择</summary>
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            DropDownList ddlPageIndex = (DropDownList)sender;
-            GridView gridView = (GridView)ddlPageIndex.BindingContainer.Parent.Parent;
-            for (int i = 0; i < gridView.PageCount; i++)
-                ddlPageIndex.Items.Add(new ListItem("第" + (i + 1) + "页", i.ToString()));
-            if (gridView.PageCount < 2) ddlPageIndex.Visible = false;
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            DropDownList ddlPageIndex = (DropDownList)sender;
-            ((GridView)ddlPageIndex.BindingContainer.Parent.Parent).PageIndex = ddlPageIndex.SelectedIndex;
-        }
-
-        /// <summary>表格底条：每页条数</summary>
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            DropDownList ddlPageSize = (DropDownList)sender;
-            ((GridView)ddlPageSize.BindingContainer.Parent.Parent).PageSize = Convert.ToInt32(ddlPageSize.SelectedValue);
         }
     }
 }
