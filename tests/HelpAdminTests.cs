@@ -41,7 +41,7 @@ public class HelpAdminTests
     {
         await b.Get("/App/Sys/Help/Post.aspx");
         await b.Post(new() { ["FormView1$tbx_Subject"] = subject, ["FormView1$ddl_Kind"] = kind, ["FormView1$tbx_OrderNo"] = "5",
-            ["FormView1$cbx_Censor"] = "on", ["FormView1$tbxBody"] = "帮助正文", ["FormView1$btnSave"] = "保存" });
+            ["FormView1$cbx_Censor"] = "on", ["FormView1$tbxBody"] = "<p><b>帮助正文</b></p>", ["FormView1$btnSave"] = "保存" });
         Assert.Equal(HttpStatusCode.OK, b.Response.StatusCode);
         return Count($"SELECT Id FROM system_Help WHERE Subject = N'{subject}'");
     }
@@ -84,7 +84,7 @@ public class HelpAdminTests
 
         await b.Get($"/App/Sys/Help/Post.aspx?mode=read&id={id}");
         Assert.Matches("<title>\\s*" + subject + "改\\s*</title>", b.Html);
-        Assert.Contains("帮助正文", b.Html);
+        Assert.Contains("<p><b>帮助正文</b></p>", b.Html);
         Remove(kind);
     }
 

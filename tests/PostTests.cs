@@ -18,7 +18,7 @@ public class PostTests
     {
         string subject = "post-" + section + "-" + Guid.NewGuid().ToString("N").Substring(0, 10);
         await b.Get(Page(section));
-        var fields = new Dictionary<string, string> { [b.Name("tbx_Subject")] = subject, [b.Name("tbxBody")] = "正文 " + subject, [b.Name("cbx_Censor")] = "on", [b.Name("btnSave")] = "保存" };
+        var fields = new Dictionary<string, string> { [b.Name("tbx_Subject")] = subject, [b.Name("tbxBody")] = "<p><b>正文 " + subject + "</b></p>", [b.Name("cbx_Censor")] = "on", [b.Name("btnSave")] = "保存" };
         if (kind != null) fields[b.Name("ddl_Kind")] = kind;
         await b.Post(fields);
         Assert.True(b.Response.StatusCode == HttpStatusCode.OK, b.Html);
@@ -89,11 +89,11 @@ public class PostTests
     [InlineData("Base")]
     [InlineData("Lore")]
     [InlineData("Sys")]
-    public async Task EachSectionPublishesAnArticleThatReadsBack(string section)
+    public async Task EachSectionPublishesAnHtmlBodyThatReadsBack(string section)
     {
         var b = await Browser.SignedIn();
         var (subject, id) = await Publish(b, section);
         await b.Get(Page(section) + "?mode=read&id=" + id);
-        Assert.Contains("正文 " + subject, b.Html);
+        Assert.Contains("<p><b>正文 " + subject + "</b></p>", b.Html);
     }
 }

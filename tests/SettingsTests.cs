@@ -18,6 +18,7 @@ public class SettingsTests
         Assert.Equal(HttpStatusCode.OK, b.Response.StatusCode);
         Assert.Equal("", Browser.Fields(b.Html)["tbxRegCode"]);
         Assert.Equal("", Browser.Fields(b.Html)["tbxRegName"]);
+        Assert.StartsWith("<RSAKeyValue>", Browser.Fields(b.Html)["hdfPublicKey"]);
 
         await b.Post(new() { ["tbxKey"] = Key(), ["tbxRegName"] = "测试单位", ["btnCreateCode"] = "生成注册码" });
         Assert.Contains("生成注册码失败！", b.Html);

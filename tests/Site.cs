@@ -125,7 +125,7 @@ public sealed class Browser
     public static Dictionary<string, string> Fields(string html)
     {
         var form = new Dictionary<string, string>();
-        foreach (Match m in Regex.Matches(html, "<input[^>]*>", RegexOptions.IgnoreCase))
+        foreach (Match m in Regex.Matches(html, "<input(?:[^>\"']|\"[^\"]*\"|'[^']*')*>", RegexOptions.IgnoreCase))
         {
             string name = Attr(m.Value, "name"), type = (Attr(m.Value, "type") ?? "text").ToLowerInvariant();
             if (name == null || type is "submit" or "image" or "button" or "file") continue;
