@@ -22,12 +22,13 @@ namespace Web
         }
 
         /// <summary>
-        /// 补上 Mono 与 .NET 数据控件的两处差异（页面按 .NET 的行为编写）：
+        /// 补上 Mono 与 .NET 数据控件的几处差异（页面按 .NET 的行为编写）：
         /// 1. 重新绑定前 .NET 清除子控件的视图状态，Mono 没有，新行会载入旧行的状态而出错；
         /// 2. Mono 的 GridView 更新行时把 DataKeyNames 中的字段从新值里去掉了（.NET 保留它们），
         ///    而页面在编辑行里绑定这些字段（如 DataKeyNames="Id,Name" 时编辑 Name）；
         /// 3. Mono 在多行文本框的 textarea 开始标记后按缩进写入制表符，浏览器把它们当作内容提交回来，
-        ///    每保存一次就多几个：输出时去掉。
+        ///    每保存一次就多几个：输出时去掉；
+        /// 4. .NET 的 GridView 不理会首页上的“上一页”（新页码小于 0），Mono 照样翻页而出错：取消这样的翻页。
         /// </summary>
         protected void Application_PreRequestHandlerExecute(object sender, EventArgs e)
         {
@@ -65,6 +66,7 @@ namespace Web
         {
             if (control is CompositeDataBoundControl && pendingViewState != null) control.DataBinding += delegate { pendingViewState.SetValue(control, null); };
             if (control is GridView) ((GridView)control).RowUpdating += GridView_RowUpdating;
+            if (control is GridView) ((GridView)control).PageIndexChanging += delegate (object sender, GridViewPageEventArgs e) { e.Cancel |= e.NewPageIndex < 0; };
             if (control.HasControls()) foreach (Control child in control.Controls) FixDataControls(child);
         }
 

@@ -105,6 +105,21 @@ public class HelpAdminTests
     }
 
     [Fact]
+    public async Task TheBulkDeleteIsOfferedOnASinglePageAndDeletesTheTickedDocument()
+    {
+        var b = await Browser.SignedIn();
+        string kind = await AddKind(b, Unique("分类")), subject = Unique("文档");
+        int id = await PostDocument(b, kind, subject);
+
+        await b.Get("/App/Sys/Help/List.aspx");
+        await b.PostBack("ddl_Kind", "", new() { ["ddl_Kind"] = kind });
+        await b.PostBack(b.Name("lbtDeleteAll"), "", new() { [b.Row(subject) + "cbxCheck"] = "on" });
+        Assert.Equal(0, Count($"SELECT COUNT(*) FROM system_Help WHERE Id = {id}"));
+        Assert.DoesNotContain(subject, b.Html);
+        Remove(kind);
+    }
+
+    [Fact]
     public async Task ListACategoryAndEditADocumentInline()
     {
         var b = await Browser.SignedIn();

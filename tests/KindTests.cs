@@ -91,7 +91,7 @@ public class KindTests
     }
 
     [Fact]
-    public async Task LoreRefusesADuplicateNameAndDeletingAKindWithChildren()
+    public async Task LoreRefusesADuplicateNameAtEitherLevelAndDeletingAKindWithChildren()
     {
         var b = await Open("Lore");
         string top = Unique("顶级"), child = Unique("子类");
@@ -100,6 +100,11 @@ public class KindTests
         await b.PostBack("FormView1$NewButton");
         await b.Post(new() { ["FormView1$tbxName1"] = child, ["FormView1$btnSave"] = "保存" });
         Assert.Contains("该分类已存在，不能新增！", b.Html);
+
+        var again = await Open("Lore");
+        await again.Post(new() { ["FormView1$tbxName"] = top, ["FormView1$btnSave"] = "保存" });
+        Assert.Contains("该分类已存在，不能新增！", again.Html);
+        Assert.Equal(1, Count($"SELECT COUNT(*) FROM Web_LoreKind WHERE Name = N'{top}'"));
 
         await b.PostBack("FormView1$btnCancel");
         await b.PostBack("FormView1$DeleteButton");

@@ -100,7 +100,36 @@ public class ListTests
         Assert.Equal(to, Db.Scalar($"SELECT Kind FROM Web_Show WHERE Id = {id}"));
     }
 
+    [Fact]
+    public async Task ServeFiltersByKindAndClearsTheKeyword()
+    {
+        string u = Unique();
+        string kind = Kind("Serve", u, u + "类");
+        Article("Serve", kind, u + "文章");
+        var b = await Browser.SignedIn();
+        await b.Get("/App/Web/Serve/Adm/List.aspx");
+        await b.PostBack("ddl_Kind", "", new() { ["ddl_Kind"] = kind, ["tbx_Keyword"] = "无此标题" });
+        Assert.Equal(System.Net.HttpStatusCode.OK, b.Response.StatusCode);
+        Assert.Contains(u + "文章", b.Html);
+        Assert.Equal("", Browser.Fields(b.Html)["tbx_Keyword"]);
+    }
+
+    [Fact]
+    public async Task ApprovingAShowArticleRecordsTheReviewer()
+    {
+        string u = Unique();
+        int id = Article("Show", Kind("Show", u, u + "类"), u + "文章");
+        var b = await Browser.SignedIn();
+        await b.Get("/App/Web/Show/Adm/List.aspx");
+        await b.Post(new() { ["tbx_Keyword"] = u, ["btnSearch"] = "搜索" });
+        await b.PostBack(Target(Row(b.Html, u + "文章"), "lbt_Edit"));
+        await b.PostBack(Target(b.Html, "LinkButton1"), "", new() { [Target(b.Html, "CheckBox1")] = "on" });
+        Assert.Contains("系统管理员", Row(b.Html, u + "文章"));
+        Assert.Equal("admin|系统管理员", Db.Scalar($"SELECT RuleWrite + '|' + RuleWriteText FROM Web_Show WHERE Id = {id} AND Censor = 1"));
+    }
+
     [Theory]
+    [InlineData("News")]
     [InlineData("Info")]
     [InlineData("Archive")]
     [InlineData("Serve")]
@@ -109,7 +138,7 @@ public class ListTests
     [InlineData("Lore")]
     [InlineData("Forum")]
     [InlineData("Sys")]
-    public async Task EachSectionListsItsArticles(string section)
+    public async Task EachSectionListsItsArticlesAndStaysOnPageOneOnPrevious(string section)
     {
         string u = Unique();
         Article(section, Kind(section, u, u + "类"), u + "文章");
@@ -118,5 +147,9 @@ public class ListTests
         await b.Post(new() { ["tbx_Keyword"] = u, ["btnSearch"] = "搜索" });
         Assert.Contains(u + "文章", Row(b.Html, u + "类"));
         Assert.Matches("(总计：|共)1条", b.Html);
+
+        await b.PostBack(b.Name("btnPrev"));
+        Assert.Equal(System.Net.HttpStatusCode.OK, b.Response.StatusCode);
+        Assert.Contains(u + "文章", b.Html);
     }
 }

@@ -49,6 +49,18 @@ public class PortalTests
         Assert.Contains("直接输入地址访问", html);
     }
 
+    [Fact]
+    public async Task TheStatisticsKeepTheirDateFilterAcrossPostbacks()
+    {
+        var admin = await Browser.SignedIn();
+        await admin.Get("/App/Web/Sys/Flux.aspx");
+        await admin.Post(new() { ["Date1"] = "2000-01-01", ["btnSearch"] = "查询" });
+        Assert.Contains("总计：0条", admin.Html);
+        await admin.Post(new() { ["btnSearch"] = "查询" });
+        Assert.Equal(HttpStatusCode.OK, admin.Response.StatusCode);
+        Assert.Contains("总计：0条", admin.Html);
+    }
+
     static int Total(string html) => int.Parse(Regex.Match(html, "总访问量：(\\d+)").Groups[1].Value);
 
     [Fact]

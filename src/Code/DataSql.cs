@@ -115,27 +115,37 @@ namespace Web
             ((TextBox)(sender)).Attributes["onkeypress"] = "return number(event)";
         }
 
-        /// <summary>顶级新增（EmptyDataTemplate 的保存）：取模板中的输入，经 SqlDataSource1 插入</summary>
+        /// <summary>顶级新增（EmptyDataTemplate 的保存）：转入新增模式，把模板中的输入填入新增模板中对应的控件
+        /// （同名，或名后加 1、2，如 tbxName → tbxName1），再经 FormView1 插入，页面的 ItemInserting 检查照常进行</summary>
         protected void InsertButton_Click(object sender, EventArgs e)
         {
             if (!IsValid) return;
-            OrderedDictionary values = new OrderedDictionary();
-            values["Name"] = ((TextBox)KindForm.FindControl("tbxName")).Text;
-            values["Url"] = ((TextBox)KindForm.FindControl("tbxUrl")).Text;
-            values["Target"] = ((DropDownList)KindForm.FindControl("ddlTarget")).SelectedValue;
-            values["OrderNo"] = ((TextBox)KindForm.FindControl("tbxOrderNo")).Text;
-            values["Total"] = ((TextBox)KindForm.FindControl("tbxTotal")).Text;
-            foreach (string rule in new string[] { "Read", "Write", "Manage" })
+            Dictionary<string, Control> inputs = new Dictionary<string, Control>();
+            Inputs(KindForm, inputs);
+            KindForm.ChangeMode(FormViewMode.Insert);
+            KindForm.DataBind();
+            Dictionary<string, Control> fields = new Dictionary<string, Control>();
+            Inputs(KindForm, fields);
+            foreach (KeyValuePair<string, Control> input in inputs)
             {
-                values["Rule" + rule] = ((HiddenField)KindForm.FindControl("hdf" + rule)).Value;
-                values["Rule" + rule + "Text"] = ((TextBox)KindForm.FindControl("tbx" + rule)).Text;
+                Control field;
+                if (!fields.TryGetValue(input.Key, out field) && !fields.TryGetValue(input.Key + "1", out field) && !fields.TryGetValue(input.Key + "2", out field)) continue;
+                if (field is TextBox) ((TextBox)field).Text = ((TextBox)input.Value).Text;
+                if (field is HiddenField) ((HiddenField)field).Value = ((HiddenField)input.Value).Value;
+                if (field is CheckBox) ((CheckBox)field).Checked = ((CheckBox)input.Value).Checked;
+                if (field is DropDownList) ((DropDownList)field).SelectedValue = ((DropDownList)input.Value).SelectedValue;
             }
-            values["Censor"] = ((CheckBox)KindForm.FindControl("cbxCensor")).Checked;
-            CheckBox priority = KindForm.FindControl("cbx_Priority") as CheckBox;
-            if (priority != null) values["Priority"] = priority.Checked;
-            SetCode(values, "");
-            ((IDataSource)KindSource).GetView("").Insert(values, delegate(int affectedRecords, Exception ex) { return false; });
-            KindTree.DataBind();
+            KindForm.InsertItem(false);
+        }
+
+        /// <summary>表单中的输入控件（按 ID）</summary>
+        static void Inputs(Control parent, Dictionary<string, Control> inputs)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control.ID != null && (control is TextBox || control is HiddenField || control is CheckBox || control is DropDownList)) inputs[control.ID] = control;
+                Inputs(control, inputs);
+            }
         }
     }
 }

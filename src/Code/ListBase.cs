@@ -71,16 +71,6 @@ namespace Web
         }
 
         /// <summary>
-        /// 表格底条（分页、移动到…、批量删除）只有一页时也显示
-        /// </summary>
-        protected override void OnPreRenderComplete(EventArgs e)
-        {
-            base.OnPreRenderComplete(e);
-            GridView gridView = FindControl("GridView1") as GridView;
-            if (gridView != null && gridView.BottomPagerRow != null) gridView.BottomPagerRow.Visible = true;
-        }
-
-        /// <summary>
         /// 表头“全选”复选框调用的 CheckAll(this)：勾选／取消各行可用的 cbxCheck
         /// </summary>
         protected override void OnPreRender(EventArgs e)
@@ -152,14 +142,6 @@ namespace Web
         }
 
         /// <summary>
-        /// 表格的数据源
-        /// </summary>
-        private static SqlDataSource GridSource(GridView gridView)
-        {
-            return (SqlDataSource)gridView.NamingContainer.FindControl(gridView.DataSourceID);
-        }
-
-        /// <summary>
         /// 表格中勾选的行的编号
         /// </summary>
         private static System.Collections.Generic.List<string> CheckedIds(GridView gridView)
@@ -172,37 +154,6 @@ namespace Web
                     ids.Add(gridView.DataKeys[gridViewRow.RowIndex].Values["Id"].ToString());
             }
             return ids;
-        }
-
-        /// <summary>
-        /// 表格底条分页数量选择器
-        /// </summary>
-        protected void ddlPageSizeSelectedIndexChanged(object sender, EventArgs e)
-        {
-            GridView gridView = PagerGrid(sender);
-            gridView.PageSize = Convert.ToInt32(((DropDownList)sender).SelectedValue);
-        }
-
-        /// <summary>
-        /// 表格底条初始：页码选择列表
-        /// </summary>
-        protected void ddlPageIndexInit(object sender, EventArgs e)
-        {
-            DropDownList ddlPageIndex = (DropDownList)sender;
-            GridView gridView = PagerGrid(sender);
-            for (int i = 0; i < gridView.PageCount; i++)
-            {
-                ddlPageIndex.Items.Add(new ListItem("第" + (i + 1) + "页", i.ToString()));
-            }
-            if (gridView.PageCount < 2) ddlPageIndex.Visible = false;
-        }
-
-        /// <summary>
-        /// 表格底条跳转页码
-        /// </summary>
-        protected void ddlPageIndexSelectedIndexChanged(object sender, EventArgs e)
-        {
-            PagerGrid(sender).PageIndex = ((DropDownList)sender).SelectedIndex;
         }
 
         /// <summary>
@@ -227,22 +178,6 @@ namespace Web
             Lib.JsHead(Context, Page, "同步树形列表ID", Lib.JsTrue("if(parent.SynId!=null)parent.SynId()"), "SynId", true);
             gridView.DataBind();
         }
-
-        /// <summary>
-        /// 按钮 - 批量删除
-        /// </summary>
-        protected void lbtDeleteAllClick(object sender, EventArgs e)
-        {
-            GridView gridView = PagerGrid(sender);
-            SqlDataSource dataSource = GridSource(gridView);
-            foreach (string id in CheckedIds(gridView))
-            {
-                dataSource.DeleteParameters["original_Id"].DefaultValue = id;
-                dataSource.Delete();
-            }
-            Lib.JsHead(Context, Page, "同步树形列表ID", Lib.JsTrue("if(parent.SynId!=null)parent.SynId()"), "SynId", true);
-            gridView.DataBind();
-        }
         #endregion
 
         #region 捷径代码
@@ -259,34 +194,10 @@ namespace Web
             tbx_Keyword.Text = "";
         }
 
-        protected void ddlPageSize_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // 每页数量改变
-            ddlPageSizeSelectedIndexChanged(sender, e);
-        }
-
-        protected void ddlPageIndex_Init(object sender, EventArgs e)
-        {
-            // 初始页码
-            ddlPageIndexInit(sender, e);
-        }
-
-        protected void ddlPageIndex_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // 页码改变
-            ddlPageIndexSelectedIndexChanged(sender, e);
-        }
-
         protected void ddlMove_SelectedIndexChanged(object sender, EventArgs e)
         {
             // 移动分类
 			ddlMoveSelectedIndexChanged(sender, e);
-        }
-
-        protected void lbtDeleteAll_Click(object sender, EventArgs e)
-        {
-            // 批量删除选择项
-            lbtDeleteAllClick(sender, e);
         }
 
         /// <summary>
@@ -295,13 +206,6 @@ namespace Web
         protected void SqlDataSource1_Selected(object sender, SqlDataSourceStatusEventArgs e)
         {
             lbl_Total.Text = "总计：" + Lib.IntToStr(e.AffectedRows) + "条";
-        }
-
-        /// <summary>
-        /// GridView1_DataBound 过后事件
-        /// </summary>
-        protected void GridView1_DataBound(object sender, EventArgs e)
-        {
         }
 
         /// <summary>

@@ -74,6 +74,14 @@ namespace Web
             GridView GridView1 = (GridView)sender;
             if (GridView1.BottomPagerRow != null) GridView1.BottomPagerRow.Visible = true;
         }
+
+        /// <summary>页面自己的 GridView1_DataBound 隐藏了上面的方法时，分页行也照样显示</summary>
+        protected override void OnPreRenderComplete(EventArgs e)
+        {
+            base.OnPreRenderComplete(e);
+            GridView GridView1 = FindControl("GridView1") as GridView;
+            if (GridView1 != null) GridView1_DataBound(GridView1, e);
+        }
         #endregion
 
         /// <summary>当前登录用户名</summary>

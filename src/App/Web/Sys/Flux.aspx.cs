@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -54,9 +53,7 @@ namespace Web.App.Web.Sys
             DateTime date;
             if (DateTime.TryParse(Date1.Text.Trim(), out date))
             {
-                SqlDataSource1.SelectCommand = "SELECT * FROM [system_FluxDetail] WHERE [CreateTime] >= @Date1 AND [CreateTime] < @Date2 ORDER BY [CreateTime] DESC";
-                SqlDataSource1.SelectParameters.Add("Date1", TypeCode.DateTime, date.Date.ToString(CultureInfo.InvariantCulture));
-                SqlDataSource1.SelectParameters.Add("Date2", TypeCode.DateTime, date.Date.AddDays(1).ToString(CultureInfo.InvariantCulture));
+                SqlDataSource1.SelectCommand = "SELECT * FROM [system_FluxDetail] WHERE [CreateTime] >= '" + Day(date) + "' AND [CreateTime] < '" + Day(date.AddDays(1)) + "' ORDER BY [CreateTime] DESC";
                 GridView1.DataBind();
             }
         }

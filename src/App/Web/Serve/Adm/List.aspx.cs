@@ -55,6 +55,12 @@ namespace Web.App.Web.Serve.Adm
             InitData();
         }
 
+        protected void CleanKeyword(object sender, EventArgs e)
+        {
+            // 清空关键字
+            tbx_Keyword.Text = "";
+        }
+
         protected void GridView1_DataBound(object sender, EventArgs e)
         {
             // 绑定隐藏值

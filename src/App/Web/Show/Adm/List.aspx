@@ -30,8 +30,8 @@
                 <asp:Parameter Name="Subject" />
                 <asp:Parameter Name="Kind" />
                 <asp:Parameter Name="Censor" />
-                <asp:ControlParameter ControlID="hdfUser" Name="RuleWrite" PropertyName="Value" />
-                <asp:ControlParameter ControlID="hdfUserText" Name="RuleWriteText" PropertyName="Value" />
+                <asp:ProfileParameter Name="RuleWrite" PropertyName="Addresser" />
+                <asp:ProfileParameter Name="RuleWriteText" PropertyName="AddresserText" />
                 <asp:Parameter Name="original_Id" />
             </UpdateParameters>
         </asp:SqlDataSource>
