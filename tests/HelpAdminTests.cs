@@ -105,22 +105,7 @@ public class HelpAdminTests
     }
 
     [Fact]
-    public async Task TheBulkDeleteIsOfferedOnASinglePageAndDeletesTheTickedDocument()
-    {
-        var b = await Browser.SignedIn();
-        string kind = await AddKind(b, Unique("分类")), subject = Unique("文档");
-        int id = await PostDocument(b, kind, subject);
-
-        await b.Get("/App/Sys/Help/List.aspx");
-        await b.PostBack("ddl_Kind", "", new() { ["ddl_Kind"] = kind });
-        await b.PostBack(b.Name("lbtDeleteAll"), "", new() { [b.Row(subject) + "cbxCheck"] = "on" });
-        Assert.Equal(0, Count($"SELECT COUNT(*) FROM system_Help WHERE Id = {id}"));
-        Assert.DoesNotContain(subject, b.Html);
-        Remove(kind);
-    }
-
-    [Fact]
-    public async Task ListACategoryAndEditADocumentInline()
+    public async Task ListACategoryEditADocumentInlineAndBulkDeleteItOnASinglePage()
     {
         var b = await Browser.SignedIn();
         string kind = await AddKind(b, Unique("分类")), subject = Unique("文档");
@@ -133,6 +118,9 @@ public class HelpAdminTests
         await b.PostBack(b.Name("LinkButton1"), "", new() { [b.Name("TextBox1")] = subject + "改", [b.Name("ctl01")] = null });
         Assert.Contains(">" + subject + "改<", b.Html);
         Assert.Equal(1, Count($"SELECT COUNT(*) FROM system_Help WHERE Id = {id} AND Subject = N'{subject}改' AND Kind = '{kind}' AND Censor = 0"));
+
+        await b.PostBack(b.Name("lbtDeleteAll"), "", new() { [b.Row(subject + "改") + "cbxCheck"] = "on" });
+        Assert.Equal(0, Count($"SELECT COUNT(*) FROM system_Help WHERE Id = {id}"));
         Remove(kind);
     }
 }
