@@ -32,6 +32,8 @@ namespace Web
         /// </summary>
         protected void Application_PreRequestHandlerExecute(object sender, EventArgs e)
         {
+            //记住登录的用户开始新会话（或会话过期而登录仍有效）时，照登录写入会话
+            if (Context.Session != null && Request.IsAuthenticated && Session["userData"] == null) Login.Enter(User.Identity.Name);
             Page page = Context.Handler as Page;
             if (page == null) return;
             page.InitComplete += delegate { FixDataControls(page); };

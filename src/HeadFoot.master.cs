@@ -39,9 +39,7 @@ namespace Web
             ltlHead.Text = "<div class=\"portal_head\"><h1>" + Server.HtmlEncode(title) + "</h1><div class=\"portal_nav\">"
                 + Link("~/Index.aspx", "首页") + Link("~/Info/List.aspx", "行业资讯") + Link("~/Lore/Lore.aspx", "知识库")
                 + Link("~/Forum/List.aspx", "留言板") + Link("~/Sys/List.aspx", "站内搜索") + Link("~/Help/Help.aspx", "帮助")
-                + (Page.User.Identity.IsAuthenticated
-                    ? Link("~/App/Default.aspx", "进入办公桌面（" + Server.HtmlEncode(Page.User.Identity.Name) + "）")
-                    : Link("~/Login.aspx", "登录"))
+                + Link("~/Login.aspx", "登录") + Link("~/App/Default.aspx", "进入办公桌面") //留言板、站内搜索等页面输出缓存，页头不写当前用户
                 + "</div></div>";
             ltlFoot.Text = "<div class=\"portal_foot\">Copyright &copy; " + DateTime.Now.Year + " " + Server.HtmlEncode(title) + "　版权所有</div>";
         }

@@ -45,12 +45,22 @@ namespace Web
                     : member != null && !member.IsApproved ? "该帐号尚未通过审核，请与管理员联系！" : "用户名或密码错误！";
                 return;
             }
-            DataTable detail = Lib.GetTable("system_UserDetail", "UserId, UserNo, TrueName, Censor", "UserName = '" + userName.Replace("'", "''") + "'");
-            if (detail.Rows.Count == 0 || !Convert.ToBoolean(detail.Rows[0]["Censor"]))
+            if (!Enter(userName))
             {
                 ltl_Notice.Text = "该帐号已被停用，请与管理员联系！";
                 return;
             }
+            FormsAuthentication.SetAuthCookie(userName, cbx_Remember.Checked);
+            Response.Redirect(Request.QueryString["ReturnUrl"] ?? "App/Default.aspx");
+        }
+
+        /// <summary>写入会话（用户编号、工号、登录方式、桌面的用户数据）与配置文件；帐号不存在或已停用时返回 false。
+        /// 登录时调用；记住登录的用户开始新会话时由 Global 调用</summary>
+        public static bool Enter(string userName)
+        {
+            DataTable detail = Lib.GetTable("system_UserDetail", "UserId, UserNo, TrueName, Censor", "UserName = '" + userName.Replace("'", "''") + "'");
+            if (detail.Rows.Count == 0 || !Convert.ToBoolean(detail.Rows[0]["Censor"])) return false;
+            System.Web.SessionState.HttpSessionState Session = System.Web.HttpContext.Current.Session;
             Session["UserId"] = detail.Rows[0]["UserId"];
             Session["UserNo"] = detail.Rows[0]["UserNo"];
             Session["LoginType"] = 1;
@@ -60,8 +70,7 @@ namespace Web
             profile["Addresser"] = userName;
             profile["AddresserText"] = Convert.ToString(detail.Rows[0]["TrueName"]);
             profile.Save();
-            FormsAuthentication.SetAuthCookie(userName, cbx_Remember.Checked);
-            Response.Redirect(Request.QueryString["ReturnUrl"] ?? "App/Default.aspx");
+            return true;
         }
 
         /// <summary>桌面的用户数据：用户名、姓名，以及用户角色可见的菜单（system_Applications）</summary>

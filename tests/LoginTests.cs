@@ -17,6 +17,19 @@ public class LoginTests
         Assert.Contains(".OAAUTH=", string.Join(";", b.Response.Headers.GetValues("Set-Cookie")));
     }
 
+    [Fact]
+    public async Task ARememberedSignInReachesTheDesktopWithItsMenuInANewSession()
+    {
+        var b = new Browser();
+        await b.Get("/Login.aspx");
+        await b.Post(new() { ["tbx_UserName"] = "user1", ["tbx_Password"] = "user123", ["cbx_Remember"] = "on", ["ibtLogin.x"] = "3", ["ibtLogin.y"] = "3" });
+        b.NewSession();
+        await b.Get("/App/Default.aspx");
+        Assert.Contains("window.userData = {\"UserName\":\"user1\",\"TrueName\":\"张三\",\"Menu\":[{", b.Html);
+        await b.Get("/App/com/SelectMyUser.aspx");
+        Assert.Equal(HttpStatusCode.OK, b.Response.StatusCode);
+    }
+
     [Theory]
     [InlineData("admin", "wrong-password", "用户名或密码错误！")]
     [InlineData("", "admin123", "请输入用户名和密码！")]

@@ -121,6 +121,18 @@ public class PortalTests
     }
 
     [Fact]
+    public async Task AGuestAfterTheAdministratorOnACachedPageGetsNothingOfHis()
+    {
+        string url = "/Forum/List.aspx?t=" + Unique("缓存");
+        var admin = await Browser.SignedIn();
+        await admin.Get(url);
+        var guest = new Browser();
+        await guest.Get(url);
+        Assert.DoesNotContain("admin", guest.Html);
+        Assert.Equal("", Browser.Fields(guest.Html)[guest.Name("hdfAddresser")]);
+    }
+
+    [Fact]
     public async Task AnApprovedMessageIsListedAndViewedWithItsReplyAndAnUnapprovedOneIsNot()
     {
         string approved = Unique("已审留言"), waiting = Unique("待审留言");

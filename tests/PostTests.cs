@@ -79,6 +79,8 @@ public class PostTests
         await b.Post(new() { [b.Name("tbxComment")] = "已办理 " + id, [b.Name("btnSubmit")] = "回复留言" });
         await b.Get(Page("Forum") + "?mode=read&id=" + id);
         Assert.Contains("回复信息：</li>\r\n                    <li>已办理 " + id + "</li>", b.Html);
+        await b.Get("/Forum/View.aspx?kind=01&id=" + id);
+        Assert.Matches("<h3>回复　\\d{4}-\\d{2}-\\d{2} \\d{2}:\\d{2}", b.Html);
     }
 
     [Theory]

@@ -46,13 +46,14 @@ public class SiteCollection : ICollectionFixture<SiteFixture> { }
 public sealed class Browser
 {
     readonly HttpClient http;
+    readonly CookieContainer cookies = new CookieContainer();
     public string Html { get; private set; }
     public HttpResponseMessage Response { get; private set; }
     public string Url { get; private set; }
 
     public Browser()
     {
-        http = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false }) { BaseAddress = new Uri(SiteFixture.BaseUrl) };
+        http = new HttpClient(new HttpClientHandler { CookieContainer = cookies, AllowAutoRedirect = false }) { BaseAddress = new Uri(SiteFixture.BaseUrl) };
     }
 
     public static async Task<Browser> SignedIn(string user = "admin", string password = "admin123")
@@ -63,6 +64,9 @@ public sealed class Browser
         Assert.Equal(HttpStatusCode.Found, b.Response.StatusCode);
         return b;
     }
+
+    /// <summary>A new browser session: the session cookie goes, a remembered sign-in stays.</summary>
+    public void NewSession() => cookies.GetCookies(new Uri(SiteFixture.BaseUrl))["ASP.NET_SessionId"].Expired = true;
 
     public async Task<string> Get(string url)
     {

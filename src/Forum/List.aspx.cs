@@ -11,10 +11,9 @@ public class Forum_List : Page
     protected GridView GridView1;
     protected FormView FormView1;
 
-    /// <summary>留言人帐号：已登录为登录名，访客为空</summary>
+    /// <summary>留言人帐号：页面有输出缓存，不写入表单，提交时取登录名（见 FormView1_ItemInserting）</summary>
     protected void hdfAddresser_Init(object sender, EventArgs e)
     {
-        ((HiddenField)sender).Value = User.Identity.Name;
     }
 
     /// <summary>提交前核对验证码（一码一用），新留言待审核</summary>
@@ -29,6 +28,7 @@ public class Forum_List : Page
             return;
         }
         e.Values["Censor"] = false;
+        e.Values["Addresser"] = User.Identity.Name; //留言人帐号：已登录为登录名，访客为空
     }
 
     protected void FormView1_ItemInserted(object sender, FormViewInsertedEventArgs e)

@@ -23,7 +23,7 @@ namespace Web.App.Web.Forum.Adm
         {
             if (!IsValid) return;
             using (SqlConnection conn = new SqlConnection(Lib.Get_ConnString()))
-            using (SqlCommand cmd = new SqlCommand("UPDATE [Web_Forum] SET [Comment] = @Comment, [Censor] = @Censor WHERE [Id] = @Id", conn))
+            using (SqlCommand cmd = new SqlCommand("UPDATE [Web_Forum] SET [Comment] = @Comment, [Censor] = @Censor, [RevertTime] = GETDATE() WHERE [Id] = @Id", conn))
             {
                 cmd.Parameters.AddWithValue("@Comment", ((TextBox)FormView1.FindControl("tbxComment")).Text);
                 cmd.Parameters.AddWithValue("@Censor", ((CheckBox)FormView1.FindControl("cbxCensor")).Checked);
