@@ -78,6 +78,7 @@ public class AddressTreeTests
     {
         var b = await Browser.SignedIn();
         await b.Get("/App/Sys/AddressTeam.aspx");
+        Assert.DoesNotContain("FormView1$btnSave", b.Html);
         string team = Unique("分组"), sub = Unique("小组");
         await Select(b, "默认分组");
         await b.PostBack("FormView1$NewButton");

@@ -62,7 +62,7 @@
                     <tr><td>服务器超时（秒）：</td><td><asp:TextBox ID="TimeoutTextBox" runat="server" Width="50px" number="" Text='<%# Bind("Timeout") %>' OnInit="TimeoutTextBox_Init" /></td></tr>
                 </table>
                 <asp:HiddenField ID="hdf_Owner" runat="server" Value='<%# Bind("Owner") %>' OnInit="hdf_Owner_Init" />
-                <div style="text-align: center"><asp:Button ID="UpdateButton" runat="server" CommandName="Update" Text=" 保 存 " /></div>
+                <div style="text-align: center"><asp:Button ID="UpdateButton" runat="server" CommandName="Update" Text=" 保 存 " OnClientClick="return parent.onForm(window.frameElement.contentWindow, 'form1')" /></div>
             </EditItemTemplate>
             <InsertItemTemplate>
                 <table class="grid" width="100%">
@@ -79,7 +79,7 @@
                     <tr><td>服务器超时（秒）：</td><td><asp:TextBox ID="TimeoutTextBox" runat="server" Width="50px" number="" Text='<%# Bind("Timeout") %>' OnInit="TimeoutTextBox_Init" /></td></tr>
                 </table>
                 <asp:HiddenField ID="hdf_Owner" runat="server" Value='<%# Bind("Owner") %>' OnInit="hdf_Owner_Init" />
-                <div style="text-align: center"><asp:Button ID="InsertButton" runat="server" CommandName="Insert" Text=" 保 存 " /></div>
+                <div style="text-align: center"><asp:Button ID="InsertButton" runat="server" CommandName="Insert" Text=" 保 存 " OnClientClick="return parent.onForm(window.frameElement.contentWindow, 'form1')" /></div>
             </InsertItemTemplate>
             <EmptyDataTemplate>
                 您还没有设置邮箱。<asp:LinkButton ID="NewButton" runat="server" CommandName="New" Text="新建邮箱设置" />

@@ -149,7 +149,7 @@
                     </tr>
                     <tr>
                         <td align="center">
-                            <asp:Button ID="btnSave" runat="server" CausesValidation="False" CommandName="New" Text=" 新增 " OnClick="InsertButton_Click" /></td>
+                            <asp:Button ID="btnSave" runat="server" CausesValidation="False" CommandName="New" Text=" 新增 " OnClick="InsertButton_Click" Visible='<%# TreeView1.Nodes.Count == 0 %>' /></td>
                     </tr>
                 </table>
             </EmptyDataTemplate>
