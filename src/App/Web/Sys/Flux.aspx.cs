@@ -54,8 +54,8 @@ namespace Web.App.Web.Sys
             if (DateTime.TryParse(Date1.Text.Trim(), out date))
             {
                 SqlDataSource1.SelectCommand = "SELECT * FROM [system_FluxDetail] WHERE [CreateTime] >= '" + Day(date) + "' AND [CreateTime] < '" + Day(date.AddDays(1)) + "' ORDER BY [CreateTime] DESC";
-                GridView1.DataBind();
             }
+            LoadComplete += delegate { GridView1.DataBind(); }; //按查询条件绑定，在表格底条的事件之后
         }
 
         private static string Day(DateTime date)
