@@ -45,6 +45,17 @@ public class LogTests
     }
 
     [Fact]
+    public async Task AKeywordWithABackslashFindsItsLog()
+    {
+        string key = Key() + @"\d";
+        Db.Scalar($"INSERT INTO system_Log (Kind, Priority, Subject, Addresser, Url, SendTime) VALUES ('应用日志', 0, '{key}x', 'admin', '', GETDATE())");
+        var b = await Browser.SignedIn();
+        await b.Get("/App/Sys/Log.aspx");
+        await b.Post(new() { ["tbxKeyword"] = key, ["btnSearch"] = "搜索" });
+        Assert.Contains(key + "x", b.Html);
+    }
+
+    [Fact]
     public async Task OnlyASystemUserMayDeleteLogs()
     {
         var b = await Browser.SignedIn("user1", "user123");

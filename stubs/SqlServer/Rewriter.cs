@@ -586,7 +586,14 @@ static class Rewriter
             switch (lw)
             {
                 case "like":
-                    sb.Append("ILIKE"); continue;
+                {
+                    // T-SQL's LIKE has no escape character unless it names one; PostgreSQL's is \
+                    int end = PatternEnd(t, n1, e);
+                    sb.Append("ILIKE ").Append(Expr(t, n1, end, ctx, st).Trim());
+                    if (!(end < e && t[end].Is("escape"))) sb.Append(" ESCAPE ''");
+                    sb.Append(' ');
+                    i = end - 1; continue;
+                }
                 case "top":
                 {
                     // TOP n | TOP (n) [PERCENT] -> LIMIT at the end of this (sub)query
@@ -621,6 +628,22 @@ static class Rewriter
         }
         if (pendingLimit != null) sb.Append(" LIMIT ").Append(pendingLimit);
         return sb.ToString();
+    }
+
+    // end of a LIKE pattern: the first keyword, comma or unmatched ')' outside parentheses and CASE ... END
+    static int PatternEnd(List<Tok> t, int i, int e)
+    {
+        int depth = 0, cases = 0;
+        for (; i < e; i++)
+        {
+            if (t[i].IsOp("(")) depth++;
+            else if (t[i].IsOp(")")) { if (depth-- == 0) break; }
+            else if (depth > 0) continue;
+            else if (t[i].Is("case")) cases++;
+            else if (t[i].Is("end") && cases > 0) cases--;
+            else if (cases == 0 && (t[i].IsOp(",") || (t[i].Kind == TK.Id && Keywords.Contains(t[i].Text) && !t[i].Is("null")))) break;
+        }
+        return i;
     }
 
     static bool IsHint(string h) => h.ToLowerInvariant() is "nolock" or "readuncommitted" or "rowlock" or "updlock" or "holdlock" or "tablock" or "tablockx" or "paglock" or "readpast" or "xlock" or "readcommitted" or "serializable" or "repeatableread" or "noexpand" or "forceseek";
