@@ -29,7 +29,6 @@ sealed class Server
     readonly HashSet<string> ready = new(StringComparer.OrdinalIgnoreCase);
     readonly object initLock = new();
     readonly System.Collections.Concurrent.ConcurrentDictionary<string, (ProcInfo proc, DateTime at)> procs = new();
-    public bool Verbose = Environment.GetEnvironmentVariable("OA_SQL_LOG") == "1";
 
     public void Log(string s) { Console.Error.WriteLine("[sql] " + s); }
 

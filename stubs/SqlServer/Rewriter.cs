@@ -184,7 +184,7 @@ static class Rewriter
     static string RawNoComments(List<Tok> t, int s, int e)
     {
         var sb = new StringBuilder();
-        for (int i = s; i < e; i++) if (t[i].Kind != TK.Comment) sb.Append(t[i].Kind == TK.QId ? t[i].Text : t[i].Text);
+        for (int i = s; i < e; i++) if (t[i].Kind != TK.Comment) sb.Append(t[i].Text);
         return sb.ToString().Trim();
     }
 
@@ -501,7 +501,7 @@ static class Rewriter
             switch (k.Kind)
             {
                 case TK.Ws: case TK.Comment:
-                    sb.Append(k.Kind == TK.Comment && k.Text.StartsWith("--") ? " " : k.Kind == TK.Comment ? " " : k.Text);
+                    sb.Append(k.Kind == TK.Comment ? " " : k.Text);
                     continue;
                 case TK.Str:
                 {
@@ -527,10 +527,6 @@ static class Rewriter
                     }
                     if (k.Text == "!<") { sb.Append(">="); continue; }
                     if (k.Text == "!>") { sb.Append("<="); continue; }
-                    if (k.Text == ".")
-                    {
-                        sb.Append('.'); continue;
-                    }
                     sb.Append(k.Text); continue;
                 case TK.QId:
                 {

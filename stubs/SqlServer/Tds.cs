@@ -286,7 +286,6 @@ sealed class TdsConnection
     readonly int spid = Interlocked.Increment(ref spidSeq);
     int packetSize = 4096;
     NpgsqlConnection pg;
-    string database;
     bool userTran;       // BEGIN TRAN / TransactionManager BEGIN seen
     bool nocount;
     long lastRowCount;
@@ -446,7 +445,6 @@ sealed class TdsConnection
             Done(DONE, DONE_ERROR, 0, 0); Flush();
             throw new EndOfStreamException();
         }
-        database = db;
         if (reqPacket >= 512 && reqPacket <= 32767) packetSize = reqPacket; else packetSize = 4096;
         EnvChange(1, db, "master");
         InfoOrError(0xAB, 5701, 0, "Changed database context to '" + db + "'.");
@@ -477,7 +475,7 @@ sealed class TdsConnection
     {
         int off = SkipAllHeaders(d);
         string sql = Encoding.Unicode.GetString(d, off, d.Length - off);
-        bool ok = RunBatch(sql, null, false, out _);
+        bool ok = RunBatch(sql, null, false);
         if (ok) Done(DONE, 0, 0, 0);
         Flush();
     }
@@ -488,9 +486,8 @@ sealed class TdsConnection
 
     // runs the statements; writes results and per-statement DONE(MORE) tokens.
     // Returns false when an error was sent (the error DONE already written).
-    bool RunBatch(string sql, Dictionary<string, string> prms, bool inProc, out int statements, Dictionary<string, string> typed = null)
+    bool RunBatch(string sql, Dictionary<string, string> prms, bool inProc, Dictionary<string, string> typed = null)
     {
-        statements = 0;
         byte doneTok = inProc ? DONEINPROC : DONE;
         List<Stmt> stmts;
         try { var ctx = NewCtx(prms); ctx.Typed = typed; stmts = Rewriter.RewriteBatch(sql, ctx); }
@@ -506,7 +503,6 @@ sealed class TdsConnection
             try
             {
                 RunStatement(st, doneTok, prms);
-                statements++;
             }
             catch (Exception ex)
             {
@@ -524,7 +520,7 @@ sealed class TdsConnection
     {
         if (st.IfInner != null)
         {
-            var cond = ExecScalar(st.Sql, null);
+            var cond = ExecScalar(st.Sql);
             if (cond?.ToString() == "1") RunStatement(st.IfInner, doneTok, prms);
             return;
         }
@@ -539,7 +535,7 @@ sealed class TdsConnection
                 Done(doneTok, DONE_MORE, 0xC1 /* SET */ , 0);
                 return;
             case StmtKind.Call:
-                CallProcedure(st.ExecProc, st.ExecArgs.Select(a => new RpcParam { Name = a.name, Literal = a.literal }).ToList(), inBatch: true, doneTok);
+                CallProcedure(st.ExecProc, st.ExecArgs.Select(a => new RpcParam { Name = a.name, Literal = a.literal }).ToList(), inBatch: true);
                 return;
         }
         if (st.Sql == "BEGIN") { Exec("BEGIN"); userTran = true; Done(doneTok, DONE_MORE, 0, 0); return; }
@@ -627,7 +623,7 @@ sealed class TdsConnection
         cmd.ExecuteNonQuery();
     }
 
-    object ExecScalar(string sql, object _)
+    object ExecScalar(string sql)
     {
         using var cmd = new NpgsqlCommand(sql, pg);
         return cmd.ExecuteScalar();
@@ -660,7 +656,6 @@ sealed class TdsConnection
         public bool Output;
         public object Value;    // decoded .NET value
         public string Literal;  // SQL literal
-        public byte Type;
     }
 
     sealed class Reader
@@ -695,7 +690,7 @@ sealed class TdsConnection
             {
                 if (procId == 10 || (name != null && Norm(name) == "sp_executesql")) ExecuteSql(ps);
                 else if (name != null && Norm(name) is "sp_reset_connection" or "sp_resetconnection") { ResetConnection(); outw.B(0x79); outw.I32(0); Done(DONEPROC, 0, 0, 0); }
-                else if (name != null) CallProcedure(name, ps, inBatch: false, DONEINPROC);
+                else if (name != null) CallProcedure(name, ps, inBatch: false);
                 else
                 {
                     InfoOrError(0xAA, 2812, 16, "The stand-in does not support RPC procedure id " + procId + ".");
@@ -724,7 +719,7 @@ sealed class TdsConnection
         var p = new RpcParam { Name = r.BVarChar() };
         byte status = r.B();
         p.Output = (status & 0x01) != 0;
-        byte type = r.B(); p.Type = type;
+        byte type = r.B();
         object v = null;
         switch (type)
         {
@@ -898,14 +893,14 @@ sealed class TdsConnection
         }
         // declared but not passed: NULL (SQL Server would complain; SqlDataSource passes all)
         foreach (var dn in declared) prms.TryAdd(dn.ToLowerInvariant(), "NULL");
-        bool ok = RunBatch(stmt, prms, true, out _, typed);
+        bool ok = RunBatch(stmt, prms, true, typed);
         if (!ok) return;
         outw.B(0x79); outw.I32(0);
         Done(DONEPROC, 0, 0, 0);
     }
 
     // ---------------------------------------------------------------- stored procedures
-    void CallProcedure(string procName, List<RpcParam> ps, bool inBatch, byte doneTok)
+    void CallProcedure(string procName, List<RpcParam> ps, bool inBatch)
     {
         string pname = Norm(procName);
         var proc = server.GetProc(pg, pname) ?? throw new TsqlException(2812, "Could not find stored procedure '" + procName + "'.");
@@ -923,7 +918,7 @@ sealed class TdsConnection
             if (byName.TryGetValue(a.Name, out var p))
             {
                 if (a.Mode == 'o') { callArgs.Add(a.Name + " => NULL::" + a.Type); continue; }
-                callArgs.Add(a.Name + " => " + (p.Literal == "NULL" ? "NULL" : p.Literal) + "::" + a.Type);
+                callArgs.Add(a.Name + " => " + p.Literal + "::" + a.Type);
             }
             else if (a.Mode is 'o' or 'b') callArgs.Add(a.Name + " => NULL::" + a.Type);
             else if (a.HasDefault) continue;
