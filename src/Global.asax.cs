@@ -32,8 +32,12 @@ namespace Web
         /// </summary>
         protected void Application_PreRequestHandlerExecute(object sender, EventArgs e)
         {
-            //记住登录的用户开始新会话（或会话过期而登录仍有效）时，照登录写入会话
-            if (Context.Session != null && Request.IsAuthenticated && Session["userData"] == null) Login.Enter(User.Identity.Name);
+            //记住登录的用户开始新会话（或会话过期而登录仍有效）时，照登录写入会话；帐号已停用或已删除时取消登录，重新请求本页
+            if (Context.Session != null && Request.IsAuthenticated && Session["userData"] == null && !Login.Enter(User.Identity.Name))
+            {
+                System.Web.Security.FormsAuthentication.SignOut();
+                Response.Redirect(Request.RawUrl);
+            }
             Page page = Context.Handler as Page;
             if (page == null) return;
             page.InitComplete += delegate { FixDataControls(page); };

@@ -42,12 +42,9 @@ public class LoginTests
         Assert.Contains(notice, b.Html);
     }
 
-    [Theory]
-    [InlineData(0, 1, "该帐号尚未通过审核")]
-    [InlineData(1, 0, "该帐号已被停用")]
-    public async Task AnUnapprovedOrDisabledAccountIsRefusedWithItsNotice(int approved, int enabled, string notice)
+    /// <summary>An account with user1's password (user123), approved in Membership or enabled in system_UserDetail or not; its name.</summary>
+    static string Account(int approved, int enabled)
     {
-        // An account with user1's password (user123), approved in Membership or enabled in system_UserDetail or not.
         string name = "u" + Guid.NewGuid().ToString("N")[..8], id = Guid.NewGuid().ToString();
         Db.Scalar($@"INSERT INTO aspnet_Users (ApplicationId, UserId, UserName, LoweredUserName, IsAnonymous, LastActivityDate)
             SELECT ApplicationId, '{id}', '{name}', '{name}', 0, GETDATE() FROM aspnet_Users WHERE UserName = 'user1';
@@ -58,11 +55,35 @@ public class LoginTests
                 GETDATE(), GETDATE(), GETDATE(), LastLockoutDate, 0, FailedPasswordAttemptWindowStart, 0, FailedPasswordAnswerAttemptWindowStart
             FROM aspnet_Membership WHERE Email = 'user1@example.com';
             INSERT INTO system_UserDetail (UserName, UserId, UserNo, TrueName, Kind, Censor) VALUES ('{name}', '{id}', '{name}', '{name}', '01', {enabled})");
+        return name;
+    }
+
+    [Theory]
+    [InlineData(0, 1, "该帐号尚未通过审核")]
+    [InlineData(1, 0, "该帐号已被停用")]
+    public async Task AnUnapprovedOrDisabledAccountIsRefusedWithItsNotice(int approved, int enabled, string notice)
+    {
+        string name = Account(approved, enabled);
         var b = new Browser();
         await b.Get("/Login.aspx");
         await b.Post(new() { ["tbx_UserName"] = name, ["tbx_Password"] = "user123", ["ibtLogin.x"] = "3", ["ibtLogin.y"] = "3" });
         Assert.Equal(HttpStatusCode.OK, b.Response.StatusCode);
         Assert.Contains(notice, b.Html);
+    }
+
+    [Fact]
+    public async Task ARememberedSignInOfAnAccountDisabledSinceIsSentToLogin()
+    {
+        string name = Account(1, 1);
+        var b = new Browser();
+        await b.Get("/Login.aspx");
+        await b.Post(new() { ["tbx_UserName"] = name, ["tbx_Password"] = "user123", ["cbx_Remember"] = "on", ["ibtLogin.x"] = "3", ["ibtLogin.y"] = "3" });
+        Db.Scalar($"UPDATE system_UserDetail SET Censor = 0 WHERE UserName = '{name}'");
+        b.NewSession();
+        await b.Get("/App/Kit/Money.aspx");
+        Assert.Equal(HttpStatusCode.Found, b.Response.StatusCode);
+        await b.Get(b.Response.Headers.Location.ToString());
+        Assert.Contains("Login.aspx?ReturnUrl=%2fApp%2fKit%2fMoney.aspx", b.Response.Headers.Location.ToString());
     }
 
     [Fact]
