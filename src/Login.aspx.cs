@@ -45,6 +45,8 @@ namespace Web
                     : member != null && !member.IsApproved ? "该帐号尚未通过审核，请与管理员联系！" : "用户名或密码错误！";
                 return;
             }
+            //各页面按登录名比较和记录用户：取帐号自己的写法（大小写），按编号取得（按名取得的是输入的写法）
+            userName = Membership.GetUser(Membership.GetUser(userName).ProviderUserKey).UserName;
             if (!Enter(userName))
             {
                 ltl_Notice.Text = "该帐号已被停用，请与管理员联系！";

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Net;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -84,6 +85,18 @@ public class LoginTests
         Assert.Equal(HttpStatusCode.Found, b.Response.StatusCode);
         await b.Get(b.Response.Headers.Location.ToString());
         Assert.Contains("Login.aspx?ReturnUrl=%2fApp%2fKit%2fMoney.aspx", b.Response.Headers.Location.ToString());
+    }
+
+    [Fact]
+    public async Task AUserNameTypedInOtherCaseSignsInAsTheAccountsOwnName()
+    {
+        // Pages compare the signed-in name with the names they store: the contact list lets a contact's owner select it.
+        string name = "丁" + Guid.NewGuid().ToString("N")[..8];
+        Db.Scalar("INSERT INTO system_Address (TrueName, Kind, Team, RuleWrite, RuleWriteText, IdCard) VALUES (N'" + name + "', N'01', N'1', N'user1', N'user1', N'ID" + name + "')");
+        var b = await Browser.SignedIn("User1", "user123");
+        await b.Get("/App/Kit/Address.aspx");
+        await b.Post(new() { ["tbx_Keyword"] = name, ["btnSearch"] = "搜索" });
+        Assert.Matches("name=\"" + Regex.Escape(b.Row(name)) + "cbxCheck\"(?![^>]*disabled)", b.Html);
     }
 
     [Fact]
