@@ -47,6 +47,20 @@ public class FrameTests
     }
 
     [Fact]
+    public async Task AShortcutOutsideTheUsersRolesIsNotOnTheDesktop()
+    {
+        // A shortcut kept from a role that the user has since left.
+        Db.Scalar("INSERT INTO system_UserShortcut (UserName, Code) VALUES (N'user1', N'SysUser')");
+        try
+        {
+            var b = await Browser.SignedIn("user1", "user123");
+            await b.Get("/App/Default.aspx");
+            Assert.DoesNotContain("\"Code\":\"SysUser\"", b.Html);
+        }
+        finally { Db.Scalar("DELETE FROM system_UserShortcut WHERE UserName = N'user1' AND Code = N'SysUser'"); }
+    }
+
+    [Fact]
     public async Task MainAnswersASignedInUser()
     {
         var b = await Browser.SignedIn();

@@ -70,11 +70,12 @@ namespace Web.App.Kit
             LoadShortcuts();
         }
 
-        /// <summary>用户的快捷方式（桌面 userData 的 Shortcut 项）：Code、Name、Url、Target，按程序的顺序</summary>
+        /// <summary>用户的快捷方式（桌面 userData 的 Shortcut 项）：Code、Name、Url、Target，按程序的顺序；只列本人角色可见的程序</summary>
         public static List<Dictionary<string, object>> UserShortcut(string userName)
         {
-            return Lib.GetTable("system_UserShortcut s INNER JOIN system_Applications a ON s.Code = a.Code", "a.Code, a.Name, a.Url, a.Target",
+            return Lib.GetTable("system_UserShortcut s INNER JOIN system_Applications a ON s.Code = a.Code", "a.Code, a.Name, a.Url, a.Target, a.Roles",
                     "s.UserName = N'" + userName.Replace("'", "''") + "' AND a.Enable = 1 ORDER BY a.Number, a.Code").Rows.Cast<DataRow>()
+                .Where(row => Convert.ToString(row["Roles"]).Trim() == "" || Lib.InRules(userName, row["Roles"].ToString()))
                 .Select(row => new Dictionary<string, object> {
                     { "Code", row["Code"] }, { "Name", row["Name"] }, { "Url", Convert.ToString(row["Url"]) }, { "Target", Convert.ToString(row["Target"]) } })
                 .ToList();
