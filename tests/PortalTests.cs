@@ -56,8 +56,9 @@ public class PortalTests
         var admin = await Browser.SignedIn();
         await admin.Get("/App/Web/Sys/Flux.aspx");
         await admin.Post(new() { ["Date1"] = DateTime.Today.ToString("yyyy-MM-dd"), ["btnSearch"] = "查询" });
-        await admin.PostBack(admin.Name("ddlPageSize"), "", new() { [admin.Name("ddlPageSize")] = "50" });
+        await admin.PostBack(admin.Name("ddlPageSize"), "", new() { [admin.Name("ddlPageSize")] = "200" });
         Assert.Equal(HttpStatusCode.OK, admin.Response.StatusCode);
+        Assert.Contains("<option selected=\"selected\" value=\"200\">", admin.Html);
         await admin.Post(new() { ["Date1"] = "2000-01-01", ["btnSearch"] = "查询" });
         Assert.Contains("总计：0条", admin.Html);
         await admin.Post(new() { ["btnSearch"] = "查询" });

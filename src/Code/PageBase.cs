@@ -34,7 +34,7 @@ namespace Web
             GridView GridView1 = PagerGrid(sender);
             int PageSize = Convert.ToInt32(((DropDownList)sender).SelectedValue);
 
-            GridView1.PageSize = PageSize > 100 ? 1000 : PageSize;
+            GridView1.PageSize = PageSize;
             if (GridView1.PageIndex * PageSize > GridView1.Rows.Count) GridView1.PageIndex = GridView1.Rows.Count / PageSize + GridView1.Rows.Count % PageSize;
             GridView1.DataBind();
         }
