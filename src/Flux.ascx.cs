@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -33,7 +34,7 @@ namespace Web
                 CommonDao.CreateParam("@Today", today));
 
             DataRow count = Lib.GetTable("system_FluxDetail",
-                "COUNT(*) AS Total, SUM(CASE WHEN CreateTime >= '" + today.ToString("yyyy-MM-dd") + "' THEN 1 ELSE 0 END) AS Today", "1 = 1").Rows[0];
+                "COUNT(*) AS Total, SUM(CASE WHEN CreateTime >= '" + today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "' THEN 1 ELSE 0 END) AS Today", "1 = 1").Rows[0];
             ltl_Counter.Text = "<div class=\"portal_foot\">总访问量：" + count["Total"] + "　今日访问：" + Convert.ToInt32(count["Today"] == DBNull.Value ? 0 : count["Today"]) + "</div>";
         }
 

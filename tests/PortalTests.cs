@@ -1,5 +1,6 @@
 using System;
 using System.Net;
+using System.Net.Http;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
@@ -47,6 +48,15 @@ public class PortalTests
         Assert.True(Total(html) > before);
         Assert.Contains("/Lore/Lore.aspx?from=" + mark, html);
         Assert.Contains("直接输入地址访问", html);
+    }
+
+    [Fact]
+    public async Task TheCounterCountsTodayForABrowserWhoseLanguageHasAnotherCalendar()
+    {
+        using var http = new HttpClient { BaseAddress = new Uri(SiteFixture.BaseUrl) };
+        http.DefaultRequestHeaders.AcceptLanguage.ParseAdd("th-TH");
+        string html = await http.GetStringAsync("/Index.aspx");
+        Assert.True(int.Parse(Regex.Match(html, "今日访问：(\\d+)").Groups[1].Value) > 0);
     }
 
     [Fact]
