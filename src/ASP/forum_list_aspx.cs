@@ -135,17 +135,6 @@ namespace ASP {
         }
         
         /// <summary>
-        /// __BuildControl__control10 构建控件树。
-        /// </summary>
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Parameter __BuildControl__control10() {
-            System.Web.UI.WebControls.Parameter @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.Parameter();
-            @__ctrl.Name = "Ur";
-            return @__ctrl;
-        }
-        
-        /// <summary>
         /// __BuildControl__control11 构建控件树。
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -182,9 +171,6 @@ namespace ASP {
             System.Web.UI.WebControls.Parameter __ctrl7;
             __ctrl7 = this.__BuildControl__control9();
             __ctrl.Add(__ctrl7);
-            System.Web.UI.WebControls.Parameter __ctrl8;
-            __ctrl8 = this.__BuildControl__control10();
-            __ctrl.Add(__ctrl8);
             System.Web.UI.WebControls.Parameter __ctrl9;
             __ctrl9 = this.__BuildControl__control11();
             __ctrl.Add(__ctrl9);
