@@ -83,6 +83,14 @@ public class PostTests
         Assert.Matches("<h3>回复　\\d{4}-\\d{2}-\\d{2} \\d{2}:\\d{2}", b.Html);
     }
 
+    [Fact]
+    public async Task TheSysPageShowsNoStrayTextInItsHead()
+    {
+        var b = await Browser.SignedIn();
+        await b.Get(Page("Sys"));
+        Assert.DoesNotMatch(">\\?\\d+\\s*</head>", b.Html);
+    }
+
     [Theory]
     [InlineData("Info")]
     [InlineData("Archive")]

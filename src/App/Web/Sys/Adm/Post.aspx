@@ -5,7 +5,7 @@
 <head runat="server">
     <title></title>
     <link rel="stylesheet" type="text/css" href="../../../../Content/web.min.css" />
-    <%= "?" + DateTime.Now.ToString("fff") %>
+    <script type="text/javascript" src="../../../Jscript/ckeditor/ckeditor.js<%= "?" + DateTime.Now.ToString("fff") %>"></script>
 </head>
 <body>
     <form id="form1" runat="server" onsubmit="return parent.onForm(window.frameElement.contentWindow, 'form1')">
