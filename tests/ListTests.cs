@@ -129,6 +129,24 @@ public class ListTests
     }
 
     [Theory]
+    [InlineData("Sys")]
+    [InlineData("Base")]
+    [InlineData("Lore")]
+    [InlineData("Serve")]
+    [InlineData("Show")]
+    public async Task ASubjectWithABackslashOpensInItsTabs(string section)
+    {
+        string u = Unique();
+        Article(section, Kind(section, u, u + "类"), u + @"甲\users");
+        var b = await Browser.SignedIn();
+        await b.Get($"/App/Web/{section}/Adm/List.aspx");
+        await b.Post(new() { ["tbx_Keyword"] = u, ["btnSearch"] = "搜索" });
+        string row = System.Net.WebUtility.HtmlDecode(Row(b.Html, u + "类"));
+        Assert.Contains("\"阅读：" + u + @"甲\\users""", row);
+        Assert.Contains("\"修改：" + u + @"甲\\users""", row);
+    }
+
+    [Theory]
     [InlineData("News")]
     [InlineData("Info")]
     [InlineData("Archive")]

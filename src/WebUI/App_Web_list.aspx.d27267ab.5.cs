@@ -2669,7 +2669,7 @@ namespace ASP {
             
             #line 90 "D:\WebUI\App\Web\Sys\Adm\List.aspx"
             @__ctrl.OnClientClick = System.Convert.ToString(((("parent.addTab(\"WebSysRead" + this.Eval("Id").ToString()) 
-                        + ("\",\"阅读：" + (this.Eval("Subject").ToString().Replace("\"", "\'\'") + ("\", \"Web/Sys/Adm/Post.aspx?mode=read&id=" + (this.Eval("Id").ToString() + "\", \"\");return false;")))))), System.Globalization.CultureInfo.CurrentCulture);
+                        + ("\",\"阅读：" + (System.Web.HttpUtility.JavaScriptStringEncode(this.Eval("Subject").ToString().Replace("\"", "\'\'")) + ("\", \"Web/Sys/Adm/Post.aspx?mode=read&id=" + (this.Eval("Id").ToString() + "\", \"\");return false;")))))), System.Globalization.CultureInfo.CurrentCulture);
             
             #line default
             #line hidden
@@ -4296,7 +4296,7 @@ namespace ASP {
             
             #line 163 "D:\WebUI\App\Web\Sys\Adm\List.aspx"
             @__ctrl.OnClientClick = System.Convert.ToString(((("parent.addTab(\"WebSysEdit" + this.Eval("Id").ToString()) 
-                        + ("\",\"修改：" + (this.Eval("Subject").ToString().Replace("\"", "\'\'") + ("\", \"Web/Sys/Adm/Post.aspx?mode=edit&id=" + (this.Eval("Id").ToString() + "\", \"\");return false;")))))), System.Globalization.CultureInfo.CurrentCulture);
+                        + ("\",\"修改：" + (System.Web.HttpUtility.JavaScriptStringEncode(this.Eval("Subject").ToString().Replace("\"", "\'\'")) + ("\", \"Web/Sys/Adm/Post.aspx?mode=edit&id=" + (this.Eval("Id").ToString() + "\", \"\");return false;")))))), System.Globalization.CultureInfo.CurrentCulture);
             
             #line default
             #line hidden

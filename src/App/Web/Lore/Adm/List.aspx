@@ -94,7 +94,7 @@
                     </EditItemTemplate>
                     <ItemTemplate>
                         <asp:LinkButton ID="lbt_Subject" runat="server" Text='<%# Bind("Subject") %>' 
-                            OnClientClick='<%# "parent.addTab(\"WebLoreRead" + Eval("Id").ToString() + "\",\"阅读：" + Eval("Subject").ToString().Replace("\"", "\u0027\u0027") + "\", \"Web/Lore/Adm/Post.aspx?mode=read&id=" + Eval("Id").ToString() + "\", \"\");return false;" %>' />
+                            OnClientClick='<%# "parent.addTab(\"WebLoreRead" + Eval("Id").ToString() + "\",\"阅读：" + System.Web.HttpUtility.JavaScriptStringEncode(Eval("Subject").ToString().Replace("\"", "\u0027\u0027")) + "\", \"Web/Lore/Adm/Post.aspx?mode=read&id=" + Eval("Id").ToString() + "\", \"\");return false;" %>' />
                     </ItemTemplate>
                 </asp:TemplateField>
                 <asp:TemplateField HeaderText="附件" SortExpression="AttachSize">
@@ -177,7 +177,7 @@
                             CommandName="Edit" Text="编辑" 
                             Visible='<%# Web.Lib.InRule(Eval("RuleManage").ToString(), User.Identity.Name, 1) %>' />
                         <asp:LinkButton ID="lbt_Modify" runat="server" v="" 
-                            OnClientClick='<%# "parent.addTab(\"WebLoreEdit" + Eval("Id").ToString() + "\",\"修改：" + Eval("Subject").ToString().Replace("\"", "\u0027\u0027") + "\", \"Web/Lore/Adm/Post.aspx?mode=edit&id=" + Eval("Id").ToString() + "\", \"\");return false;" %>' 
+                            OnClientClick='<%# "parent.addTab(\"WebLoreEdit" + Eval("Id").ToString() + "\",\"修改：" + System.Web.HttpUtility.JavaScriptStringEncode(Eval("Subject").ToString().Replace("\"", "\u0027\u0027")) + "\", \"Web/Lore/Adm/Post.aspx?mode=edit&id=" + Eval("Id").ToString() + "\", \"\");return false;" %>' 
                             Visible='<%# Web.Lib.InRule(Eval("RuleWrite").ToString(), User.Identity.Name, 1) && (Web.Lib.InRule(Eval("RuleManage").ToString(), User.Identity.Name, 1) || Eval("Addresser").ToString() == User.Identity.Name && !Convert.ToBoolean(Eval("Censor").ToString())) %>'>修改</asp:LinkButton>
                     </ItemTemplate>
                     <HeaderStyle Font-Bold="False" />

@@ -95,7 +95,7 @@
                         <asp:TextBox ID="TextBox1" runat="server" Width="90%" Text='<%# Bind("Subject") %>'></asp:TextBox>
                     </EditItemTemplate>
                     <ItemTemplate>
-                        <asp:LinkButton ID="lbt_Subject" runat="server" OnClientClick='<%# "parent.addTab(\"WebServeRead" + Eval("Id").ToString() + "\",\"阅读：" + Eval("Subject").ToString().Replace("\"", "\x27\x27") + "\", \"Web/Serve/Adm/Post.aspx?mode=read&id=" + Eval("Id").ToString() + "\", \"\");return false;" %>' Text='<%# Bind("Subject") %>'></asp:LinkButton>
+                        <asp:LinkButton ID="lbt_Subject" runat="server" OnClientClick='<%# "parent.addTab(\"WebServeRead" + Eval("Id").ToString() + "\",\"阅读：" + System.Web.HttpUtility.JavaScriptStringEncode(Eval("Subject").ToString().Replace("\"", "\x27\x27")) + "\", \"Web/Serve/Adm/Post.aspx?mode=read&id=" + Eval("Id").ToString() + "\", \"\");return false;" %>' Text='<%# Bind("Subject") %>'></asp:LinkButton>
                     </ItemTemplate>
                 </asp:TemplateField>
                 <asp:TemplateField HeaderText="附件" SortExpression="AttachSize">
@@ -161,7 +161,7 @@
                         <asp:LinkButton ID="lbt_Edit" runat="server" CausesValidation="False" CommandName="Edit" Text="编辑"
                             Visible='<%# Web.Lib.InRule(Eval("RuleManage").ToString(), User.Identity.Name, 1) %>'></asp:LinkButton>
                         <asp:LinkButton ID="lbt_Modify" runat="server" v=""
-                            OnClientClick='<%# "parent.addTab(\"WebServeEdit" + Eval("Id").ToString() + "\",\"修改：" + Eval("Subject").ToString().Replace("\"", "\x27\x27") + "\", \"Web/Serve/Adm/Post.aspx?mode=edit&id=" + Eval("Id").ToString() + "\", \"\");return false;" %>'
+                            OnClientClick='<%# "parent.addTab(\"WebServeEdit" + Eval("Id").ToString() + "\",\"修改：" + System.Web.HttpUtility.JavaScriptStringEncode(Eval("Subject").ToString().Replace("\"", "\x27\x27")) + "\", \"Web/Serve/Adm/Post.aspx?mode=edit&id=" + Eval("Id").ToString() + "\", \"\");return false;" %>'
                             Visible='<%# Web.Lib.InRule(Eval("RuleWrite").ToString(), User.Identity.Name, 1) && (Web.Lib.InRule(Eval("RuleManage").ToString(), User.Identity.Name, 1) || Eval("Addresser").ToString() == User.Identity.Name && !Convert.ToBoolean(Eval("Censor").ToString())) %>'>修改</asp:LinkButton>
                     </ItemTemplate>
                     <HeaderStyle Font-Bold="False" />
