@@ -115,6 +115,18 @@ public class ListTests
     }
 
     [Fact]
+    public async Task ShowCountsAllItsArticlesNotOnlyThoseOnThePage()
+    {
+        string u = Unique();
+        string kind = Kind("Show", u, u + "类");
+        for (int i = 0; i < 21; i++) Article("Show", kind, u + "文章" + i);
+        var b = await Browser.SignedIn();
+        await b.Get("/App/Web/Show/Adm/List.aspx");
+        await b.Post(new() { ["tbx_Keyword"] = u, ["btnSearch"] = "搜索" });
+        Assert.Contains("总计：21条", b.Html);
+    }
+
+    [Fact]
     public async Task ApprovingAShowArticleRecordsTheReviewer()
     {
         string u = Unique();

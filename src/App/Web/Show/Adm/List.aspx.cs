@@ -83,14 +83,8 @@ namespace Web.App.Web.Show.Adm
         {
             //添加评论数量
             Lib.InsertCommend(GridView1.Rows, "lbtWriteMood");
-        }
-
-        /// <summary>
-        /// GridView1_DataBound 过后事件
-        /// </summary>
-        protected void GridView1_DataBound(object sender, EventArgs e)
-        {
-            lbl_Total.Text = "总计：" + Lib.IntToStr(Convert.ToInt32(GridView1.DataKeys.Count)) + "条";
+            //总数
+            lbl_Total.Text = "总计：" + Lib.IntToStr(e.AffectedRows) + "条";
         }
 
         /// <summary>
