@@ -34,7 +34,7 @@ namespace Web.App.Web.Serve.Adm
             object[] p = { SqlText(SqlDataSource1.SelectParameters["Id"].DefaultValue), SqlText(SqlDataSource1.SelectParameters["Kind"].DefaultValue), SqlText(SqlDataSource1.SelectParameters["Subject"].DefaultValue), SqlText(SqlDataSource1.SelectParameters["Limit"].DefaultValue) };
 
             int total = 0;
-            if (((ListBase)Page).Action("0", "Select Count(*) AS Total FROM {0} WHERE Id LIKE '{1}' AND Kind LIKE REPLACE('{2}','*全部分类',Kind) + '{4}' OR Subject LIKE '%{3}%' AND Kind LIKE REPLACE('{2}','*全部分类',Kind) + '{4}'", p))
+            if (Action("0", "Select Count(*) AS Total FROM {0} WHERE Id LIKE '{1}' AND Kind LIKE REPLACE('{2}','*全部分类',Kind) + '{4}' OR Subject LIKE '%{3}%' AND Kind LIKE REPLACE('{2}','*全部分类',Kind) + '{4}'", p))
             {
                 if (ViewState["Action_Value"] != null)
                 {
