@@ -123,4 +123,19 @@ public class HelpAdminTests
         Assert.Equal(0, Count($"SELECT COUNT(*) FROM system_Help WHERE Id = {id}"));
         Remove(kind);
     }
+
+    [Fact]
+    public async Task MovingATickedDocumentPutsItInTheChosenCategoryAndKeepsItsOrder()
+    {
+        var b = await Browser.SignedIn();
+        string from = await AddKind(b, Unique("分类")), to = await AddKind(b, Unique("分类")), subject = Unique("文档");
+        int id = await PostDocument(b, from, subject);
+
+        await b.Get("/App/Sys/Help/List.aspx");
+        await b.PostBack("ddl_Kind", "", new() { ["ddl_Kind"] = from });
+        await b.PostBack(b.Name("ddlMove"), "", new() { [b.Name("ddlMove")] = to, [b.Row(subject) + "cbxCheck"] = "on" });
+        Assert.Equal(1, Count($"SELECT COUNT(*) FROM system_Help WHERE Id = {id} AND Kind = '{to}' AND OrderNo = 5"));
+        Remove(from);
+        Remove(to);
+    }
 }

@@ -29,7 +29,7 @@ namespace Web.App.Sys.Help
         }
 
         /// <summary>
-        /// 每页分页移动到。
+        /// 把选中的文档移动到所选分类。
         /// </summary>
         /// <param name="sender">对象。</param>
         /// <param name="e">参数。</param>
@@ -38,9 +38,14 @@ namespace Web.App.Sys.Help
             DropDownList ddl = (DropDownList)sender;
             if (ddl.SelectedIndex != 0)
             {
-                String from = Convert.ToString(((ddl.SelectedIndex + 1) * this.GridView1.PageSize));
-                string sqlText = "UPDATE system_Help SET OrderNo = " + from + " WHERE Id IN (SELECT Id FROM system_help WHERE Kind = '" + ddl_Kind.SelectedValue.Replace("'", "''") + "'  ORDER BY system_Help.OrderNo OFFSET " + (GridView1.PageIndex * GridView1.PageSize).ToString() + " ROWS FETCH NEXT " + GridView1.PageSize.ToString() + " ROWS ONLY);";
-                this.DataReader(sqlText);
+                for (int i = 0; i < this.GridView1.Rows.Count; i++)
+                {
+                    if (((CheckBox)this.GridView1.Rows[i].FindControl("cbxCheck")).Checked)
+                    {
+                        string sqlText = "UPDATE system_Help SET Kind = '" + ddl.SelectedValue.Replace("'", "''") + "' WHERE Id = " + Convert.ToInt64(this.GridView1.DataKeys[i].Value);
+                        this.DataReader(sqlText);
+                    }
+                }
                 this.GridView1.DataBind();
             }
         }
