@@ -83,6 +83,22 @@ public class UserTests
     }
 
     [Fact]
+    public async Task TurningToTheNextPageOpensNoRowForEditing()
+    {
+        var accounts = Enumerable.Range(0, 21).Select(i => NewUser("翻页" + i)).ToList();
+        try
+        {
+            var b = await Browser.SignedIn();
+            await b.Get("/App/Sys/User.aspx");
+            await b.PostBack(Regex.Match(b.Html, @"__doPostBack\(&#39;(DGUserData\$\w+\$ctl\d+)&#39;,&#39;&#39;\)"">2<").Groups[1].Value);
+            Assert.Equal(System.Net.HttpStatusCode.OK, b.Response.StatusCode);
+            Assert.Contains(">1</a>", b.Html);
+            Assert.DoesNotContain("tbx_TrueName", b.Html);
+        }
+        finally { Db.Scalar("DELETE FROM system_UserDetail WHERE UserName IN ('" + string.Join("','", accounts) + "')"); }
+    }
+
+    [Fact]
     public async Task TheNewUserButtonIsRefusedWithTheLicenceMessage()
     {
         var b = await Browser.SignedIn();

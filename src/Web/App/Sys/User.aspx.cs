@@ -249,7 +249,7 @@ namespace Web.App.Sys
             tbxName.CssClass = "inputtext";
 
             DGUserData.CurrentPageIndex = e.NewPageIndex;
-            DGUserData.EditItemIndex = 0;
+            DGUserData.EditItemIndex = -1;
             DGUserData_DataBind();
         }
 		#endregion
