@@ -89,6 +89,14 @@ public class HelpAdminTests
     }
 
     [Fact]
+    public async Task ADocumentThatIsGoneOpensAnEmptyReadingPage()
+    {
+        var b = await Browser.SignedIn();
+        await b.Get($"/App/Sys/Help/Post.aspx?mode=read&id={Count("SELECT ISNULL(MAX(Id), 0) + 1 FROM system_Help")}");
+        Assert.Equal(HttpStatusCode.OK, b.Response.StatusCode);
+    }
+
+    [Fact]
     public async Task ACategoryInUseByADocumentIsNotDeleted()
     {
         var b = await Browser.SignedIn();

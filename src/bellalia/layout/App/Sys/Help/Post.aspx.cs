@@ -56,11 +56,12 @@ namespace Web.App.Sys.Help
             e.Values["AddresserText"] = getLogin().User.NameText;
         }
         /// <summary>
-        /// 绑定完成时
+        /// 绑定完成时（没有这篇文档时不设标题）
         /// </summary>
         protected void FormView1_DataBound(object sender, EventArgs e)
         {
-            Title = ((FormView)sender).FindControl<TextBox>("tbx_Subject").Text.Trim();
+            TextBox tbx_Subject = ((FormView)sender).FindControl<TextBox>("tbx_Subject");
+            if (tbx_Subject != null) Title = tbx_Subject.Text.Trim();
         }
     }
 }
