@@ -54,7 +54,7 @@ namespace Web.App.Sys.Help
         /// 取得帮助信息记录总数。
         /// </summary>
         /// <returns>记录总数。</returns>
-        private string GetLastId()
+        private string GetTotal()
         {
             return this.GetFirstValue("SELECT COUNT(*) FROM system_help");
         }
@@ -105,7 +105,7 @@ namespace Web.App.Sys.Help
         /// <param name="e">参数。</param>
         protected void GridView1_DataBound(object sender, EventArgs e)
         {
-            this.lbl_Total.Text = "共计：<b>" + this.GetLastId() + " </b> 条信息 ";
+            this.lbl_Total.Text = "共计：<b>" + this.GetTotal() + " </b> 条信息 ";
         }
 
         /// <summary>
