@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Web.UI;
-using System.Web.UI.WebControls;
 
 namespace Web.App.Sys
 {
