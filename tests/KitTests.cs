@@ -75,6 +75,18 @@ public class KitTests
     }
 
     [Fact]
+    public async Task TypedTextWithALessThanSignIsListedAsText()
+    {
+        string name = Unique("任务");
+        Db.Scalar($"INSERT INTO system_UserTask (Station, StationText, Name, Description, ContactName, RuleWriteText, RuleReadText, Cycle, BeginDate, EndDate, OrderId) VALUES ('admin', N'系统管理员', N'{name}', N'if x<y then', N'甲<乙', N'丙<丁', N'戊<己', 0, '2030-04-15', '2030-04-15', N'未开始')");
+        var b = await Browser.SignedIn();
+        await b.Get("/App/Kit/Task.aspx");
+        await SearchTasks(b, name, "true");
+        foreach (var text in new[] { "if x&lt;y then", "甲&lt;乙", "丙&lt;丁", "戊&lt;己" })
+            Assert.Contains(">" + text + "</span>", b.Html);
+    }
+
+    [Fact]
     public async Task EachUserSavesAndSeesTheirOwnMailSettings()
     {
         Db.Scalar($"DELETE FROM system_MailSettings WHERE Owner = '{User1}'");

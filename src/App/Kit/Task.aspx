@@ -159,7 +159,7 @@
                         <asp:TextBox ID="tbxDescription" runat="server" Width="97%" OnInit="tbxDescription_Init"></asp:TextBox>
                     </FooterTemplate>
                     <ItemTemplate>
-                        <asp:Label ID="lblDescription" runat="server" Text='<%# Eval("Description") %>'></asp:Label>
+                        <asp:Label ID="lblDescription" runat="server" Text='<%# HttpUtility.HtmlEncode(Eval("Description").ToString()) %>'></asp:Label>
                     </ItemTemplate>
                     <HeaderStyle Width="16%" />
                 </asp:TemplateField>
@@ -173,7 +173,7 @@
                         <asp:HiddenField ID="hdfContact" runat="server" />
                     </FooterTemplate>
                     <ItemTemplate>
-                        <asp:Label ID="lblContactName" runat="server" Text='<%# Eval("ContactName") %>'></asp:Label>
+                        <asp:Label ID="lblContactName" runat="server" Text='<%# HttpUtility.HtmlEncode(Eval("ContactName").ToString()) %>'></asp:Label>
                     </ItemTemplate>
                     <HeaderStyle Width="6%" />
                 </asp:TemplateField>
@@ -263,7 +263,7 @@
                         <asp:HiddenField ID="hdfWrite" runat="server" />
                     </FooterTemplate>
                     <ItemTemplate>
-                        <asp:Label ID="Label2" runat="server" Text='<%# Eval("RuleWriteText") %>'></asp:Label>
+                        <asp:Label ID="Label2" runat="server" Text='<%# HttpUtility.HtmlEncode(Eval("RuleWriteText").ToString()) %>'></asp:Label>
                     </ItemTemplate>
                     <HeaderStyle Width="6%" />
                 </asp:TemplateField>
@@ -277,7 +277,7 @@
                         <asp:HiddenField ID="hdfRead" runat="server" />
                     </FooterTemplate>
                     <ItemTemplate>
-                        <asp:Label ID="Label3" runat="server" Text='<%# Eval("RuleReadText") %>'></asp:Label>
+                        <asp:Label ID="Label3" runat="server" Text='<%# HttpUtility.HtmlEncode(Eval("RuleReadText").ToString()) %>'></asp:Label>
                     </ItemTemplate>
                     <HeaderStyle Width="6%" />
                 </asp:TemplateField>
