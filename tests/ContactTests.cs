@@ -52,6 +52,16 @@ public class ContactTests
     }
 
     [Fact]
+    public async Task AContactWhoseNameHoldsAQuoteOpensFromTheList()
+    {
+        string key = Key();
+        Contact("王\"五" + key, "01", "admin");
+        var b = await Search(await Browser.SignedIn(), key);
+        string onclick = System.Net.WebUtility.HtmlDecode(Regex.Match(b.Html, "lbtView_0\" onclick=\"([^\"]*)\"").Groups[1].Value);
+        Assert.Contains("\"联系人：王\\\"五" + key + "\"", onclick);
+    }
+
+    [Fact]
     public async Task TheKindListNarrowsTheSearch()
     {
         string key = Key(), code = "9" + Random.Shared.Next(100000);

@@ -66,7 +66,7 @@
                             <asp:TextBox ID="TextBox1" runat="server" Width="90%" Text='<%# Bind("TrueName") %>' ToolTip='<%# Bind("Station") %>'></asp:TextBox>
                         </EditItemTemplate>
                         <ItemTemplate>
-                            <asp:LinkButton ID="lbtView" runat="server" Text='<%# Bind("TrueName") %>' ToolTip='<%# Bind("Station") %>' OnClientClick='<%# "parent.addTab(\"AddressPost" + Eval("UserId") + "\",\"联系人：" + Eval("TrueName") + "\",\"Kit/AddressPost.aspx?id=" + Eval("UserId") + "\", \"\");return false;" %>'></asp:LinkButton>
+                            <asp:LinkButton ID="lbtView" runat="server" Text='<%# Bind("TrueName") %>' ToolTip='<%# Bind("Station") %>' OnClientClick='<%# "parent.addTab(\"AddressPost" + Eval("UserId") + "\",\"联系人：" + HttpUtility.JavaScriptStringEncode(Eval("TrueName").ToString()) + "\",\"Kit/AddressPost.aspx?id=" + Eval("UserId") + "\", \"\");return false;" %>'></asp:LinkButton>
                         </ItemTemplate>
                         <ControlStyle Width="95%" />
                     </asp:TemplateField>
