@@ -140,6 +140,21 @@ public class ListTests
         Assert.Equal("admin|系统管理员", Db.Scalar($"SELECT RuleWrite + '|' + RuleWriteText FROM Web_Show WHERE Id = {id} AND Censor = 1"));
     }
 
+    [Fact]
+    public async Task AnArticleOfAKindNoLongerInEffectOpensForEditing()
+    {
+        string u = Unique();
+        string kind = Kind("News", u, u + "类");
+        Article("News", kind, u + "文章");
+        Db.Scalar($"UPDATE Web_NewsKind SET Censor = 0 WHERE Code = N'{kind}'");
+        var b = await Browser.SignedIn();
+        await b.Get("/App/Web/News/Adm/List.aspx");
+        await b.Post(new() { ["tbx_Keyword"] = u, ["btnSearch"] = "搜索" });
+        await b.PostBack(Target(Row(b.Html, u + "文章"), "lbt_Edit"));
+        Assert.Equal(System.Net.HttpStatusCode.OK, b.Response.StatusCode);
+        Assert.Contains("selected=\"selected\" value=\"" + kind + "\"", b.Html);
+    }
+
     [Theory]
     [InlineData("Sys")]
     [InlineData("Base")]

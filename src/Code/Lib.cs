@@ -68,10 +68,11 @@ namespace Web
             return GetTable(table, "Code, Name", "Censor = 1 AND Code LIKE '" + code.Replace("'", "''") + "%' ORDER BY Code").DefaultView;
         }
 
-        /// <summary>分类表中用户在 rule 列（RuleWrite/RuleManage …）权限内的启用行（Code, Name），按 Code 排序</summary>
+        /// <summary>分类表中用户在 rule 列（RuleWrite/RuleManage …）权限内的行（Code, Name），按 Code 排序；
+        /// 未生效的分类也在内：编辑行、编辑页要选中文章已有的分类</summary>
         public static DataView MyCode(string table, string code, string rule, string userName, int mode)
         {
-            DataTable dt = GetTable(table, "Code, Name, " + rule, "Censor = 1 AND Code LIKE '" + code.Replace("'", "''") + "%' ORDER BY Code");
+            DataTable dt = GetTable(table, "Code, Name, " + rule, "Code LIKE '" + code.Replace("'", "''") + "%' ORDER BY Code");
             foreach (DataRow row in dt.Select())
                 if (!InRule(Convert.ToString(row[rule]), userName, mode)) row.Delete();
             dt.AcceptChanges();
