@@ -53,7 +53,9 @@ namespace Web
                 return;
             }
             FormsAuthentication.SetAuthCookie(userName, cbx_Remember.Checked);
-            Response.Redirect(Request.QueryString["ReturnUrl"] ?? "App/Default.aspx");
+            //只回到本站的页面（如 .NET 的 FormsAuthentication.GetRedirectUrl），否则进入桌面
+            string returnUrl = Request.QueryString["ReturnUrl"] ?? "";
+            Response.Redirect(returnUrl.StartsWith("/") && !returnUrl.StartsWith("//") && !returnUrl.StartsWith("/\\") ? returnUrl : "App/Default.aspx");
         }
 
         /// <summary>写入会话（用户编号、工号、登录方式、桌面的用户数据）与配置文件；帐号不存在或已停用时返回 false。

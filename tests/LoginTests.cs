@@ -32,6 +32,17 @@ public class LoginTests
     }
 
     [Theory]
+    [InlineData("%2fApp%2fKit%2fMoney.aspx", "/App/Kit/Money.aspx")]
+    [InlineData("http%3a%2f%2fexample.com%2f", "/App/Default.aspx")]
+    public async Task SignInReturnsToTheAskedPageOfThisSiteOnly(string returnUrl, string location)
+    {
+        var b = new Browser();
+        await b.Get("/Login.aspx?ReturnUrl=" + returnUrl);
+        await b.Post(new() { ["tbx_UserName"] = "user1", ["tbx_Password"] = "user123", ["ibtLogin.x"] = "3", ["ibtLogin.y"] = "3" });
+        Assert.Equal(location, b.Response.Headers.Location.OriginalString);
+    }
+
+    [Theory]
     [InlineData("admin", "wrong-password", "用户名或密码错误！")]
     [InlineData("", "admin123", "请输入用户名和密码！")]
     public async Task ABadSignInIsRefusedWithTheNotice(string user, string password, string notice)
