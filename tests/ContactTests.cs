@@ -109,15 +109,15 @@ public class ContactTests
         Assert.Equal("公司" + key, Db.Scalar("SELECT CompanyName FROM system_Address WHERE UserId = " + mine));
     }
 
-    /// <summary>admin's new friend group <paramref name="group"/>, selected, with user1 (张三) added from the left tree.</summary>
-    static async Task<Browser> GroupWithFriend(string group)
+    /// <summary>admin's new friend group <paramref name="group"/>, selected, with user1 (张三), or the user found by <paramref name="keyword"/>, added from the left tree.</summary>
+    static async Task<Browser> GroupWithFriend(string group, string keyword = "user1", string name = "张三")
     {
         var b = await Browser.SignedIn();
         await b.Get("/App/Kit/Partner.aspx");
         await b.Post(new() { ["FormView1$tbxName"] = group, ["FormView1$btnSave1"] = "新建" });
         await b.PostBack("TreeView2", Node(b, "TreeView2", group));
-        await b.Post(new() { ["tbx_Keyword"] = "user1", ["btn_Query"] = "查询" });
-        await b.Post(new() { [Box(b, "TreeView1", "张三")] = "on", ["btnAdd"] = "添加好友>>" });
+        await b.Post(new() { ["tbx_Keyword"] = keyword, ["btn_Query"] = "查询" });
+        await b.Post(new() { [Box(b, "TreeView1", name)] = "on", ["btnAdd"] = "添加好友>>" });
         return b;
     }
 
@@ -133,6 +133,19 @@ public class ContactTests
         await b.PostBack(b.Name("lbt_Delete0"));
         Assert.DoesNotContain(group, b.Html);
         Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM system_UserTeam WHERE RuleManage = N'admin' AND Code LIKE N'" + code + "%'")));
+    }
+
+    [Fact]
+    public async Task AFriendWhoseNameAndAccountHoldAQuoteIsAdded()
+    {
+        string account = "o'" + Key(), sqlAccount = account.Replace("'", "''");
+        Db.Scalar("INSERT INTO system_UserDetail (UserName, TrueName, Kind, UserNo, Director, Censor) VALUES (N'" + sqlAccount + "', N'O''某', N'01', N'" + sqlAccount + "', 0, 1)");
+        try
+        {
+            await GroupWithFriend("好友" + Key(), account, "O'某");
+            Assert.Equal("O'某", Db.Scalar("SELECT Name FROM system_UserTeam WHERE RuleManage = N'admin' AND Memo = N'" + sqlAccount + "'"));
+        }
+        finally { Db.Scalar("DELETE FROM system_UserTeam WHERE Memo = N'" + sqlAccount + "'; DELETE FROM system_UserDetail WHERE UserName = N'" + sqlAccount + "'"); }
     }
 
     [Fact]

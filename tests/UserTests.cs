@@ -59,9 +59,9 @@ public class UserTests
     public async Task EditingAUsersDisplayNameIsSaved()
     {
         string account = NewUser("甲某");
-        var b = await Edit(account, b => new() { [b.Name("tbx_TrueName")] = "乙某" });
-        Assert.Equal("乙某", Db.Scalar($"SELECT TrueName FROM system_UserDetail WHERE UserName = '{account}'"));
-        Assert.Contains("乙某", b.Html);
+        var b = await Edit(account, b => new() { [b.Name("tbx_TrueName")] = "乙'某" });
+        Assert.Equal("乙'某", Db.Scalar($"SELECT TrueName FROM system_UserDetail WHERE UserName = '{account}'"));
+        Assert.Contains("乙'某", b.Html);
         Assert.DoesNotContain("tbx_TrueName", b.Html);
     }
 

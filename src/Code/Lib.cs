@@ -229,12 +229,13 @@ namespace Web
             page.ClientScript.RegisterStartupScript(page.GetType(), "Alert", "alert('" + System.Web.HttpUtility.JavaScriptStringEncode(msg) + "');", true);
         }
 
-        /// <summary>执行 SQL，返回受影响的行数</summary>
-        public static int ExecSql(string sql)
+        /// <summary>执行 SQL（值由参数 paras 传入），返回受影响的行数</summary>
+        public static int ExecSql(string sql, params SqlParameter[] paras)
         {
             using (SqlConnection conn = new SqlConnection(Get_ConnString()))
             using (SqlCommand cmd = new SqlCommand(sql, conn))
             {
+                cmd.Parameters.AddRange(paras);
                 conn.Open();
                 return cmd.ExecuteNonQuery();
             }

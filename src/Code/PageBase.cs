@@ -170,10 +170,10 @@ namespace Web
             ((System.Web.UI.WebControls.TextBox)sender).Attributes.Add("readonly", "readonly");
         }
 
-        /// <summary>执行 SQL，结果集读入内存后返回其读取器（连接已关闭）</summary>
-        protected System.Data.IDataReader DataReader(string sql)
+        /// <summary>执行 SQL（值由参数 paras 传入），结果集读入内存后返回其读取器（连接已关闭）</summary>
+        protected System.Data.IDataReader DataReader(string sql, params System.Data.SqlClient.SqlParameter[] paras)
         {
-            return Web.UI.SqlHelper.GetDataBySql(sql).CreateDataReader();
+            return Web.UI.SqlHelper.GetDataBySql(sql, paras).CreateDataReader();
         }
 
         /// <summary>执行查询，返回第一行第一列的文字（无记录时为空串）</summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -83,8 +84,8 @@ namespace Web.App.Kit
             foreach (TreeNode node in TreeView1.CheckedNodes.Cast<TreeNode>().ToList())
             {
                 if (!members.Contains(node.Value, StringComparer.OrdinalIgnoreCase))
-                    Lib.ExecSql("INSERT INTO system_UserTeam (ParentId, Code, Name, Memo, RuleManage) VALUES (" + team["Id"] + ", N'" + NextCode(code) + "', N'"
-                        + node.Text.Replace("'", "''") + "', N'" + node.Value.Replace("'", "''") + "', N'" + User.Identity.Name.Replace("'", "''") + "')");
+                    Lib.ExecSql("INSERT INTO system_UserTeam (ParentId, Code, Name, Memo, RuleManage) VALUES (" + team["Id"] + ", @Code, @Name, @Memo, @RuleManage)",
+                        new SqlParameter("@Code", NextCode(code)), new SqlParameter("@Name", node.Text), new SqlParameter("@Memo", node.Value), new SqlParameter("@RuleManage", User.Identity.Name));
                 members.Add(node.Value);
                 node.Checked = false;
             }

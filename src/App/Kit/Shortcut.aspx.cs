@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -57,7 +58,7 @@ namespace Web.App.Kit
             if (node == null || node.Value == "*") return;
             string code = node.Value.Replace("'", "''");
             if (Lib.GetTable("system_UserShortcut", "Code", Owner() + " AND Code = N'" + code + "'").Rows.Count == 0)
-                Lib.ExecSql("INSERT INTO system_UserShortcut (UserName, Code) VALUES (N'" + User.Identity.Name.Replace("'", "''") + "', N'" + code + "')");
+                Lib.ExecSql("INSERT INTO system_UserShortcut (UserName, Code) VALUES (@UserName, @Code)", new SqlParameter("@UserName", User.Identity.Name), new SqlParameter("@Code", node.Value));
             node.Selected = false;
             LoadShortcuts();
         }

@@ -42,8 +42,8 @@ namespace Web.App.Sys.Help
                 {
                     if (((CheckBox)this.GridView1.Rows[i].FindControl("cbxCheck")).Checked)
                     {
-                        string sqlText = "UPDATE system_Help SET Kind = '" + ddl.SelectedValue.Replace("'", "''") + "' WHERE Id = " + Convert.ToInt64(this.GridView1.DataKeys[i].Value);
-                        this.DataReader(sqlText);
+                        string sqlText = "UPDATE system_Help SET Kind = @Kind WHERE Id = " + Convert.ToInt64(this.GridView1.DataKeys[i].Value);
+                        this.DataReader(sqlText, new SqlParameter("@Kind", ddl.SelectedValue));
                     }
                 }
                 this.GridView1.DataBind();

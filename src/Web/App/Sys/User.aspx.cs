@@ -295,7 +295,7 @@ namespace Web.App.Sys
 
             if (CheckData(this.ViewState["OpTag"] as string, "Update"))
 			{
-				Lib.ExecSql("UPDATE system_UserDetail SET TrueName = N'" + ((TextBox)e.Item.FindControl("tbx_TrueName")).Text.Trim().Replace("'", "''") + "', Kind = N'" + ((DropDownList)e.Item.FindControl("ddl_Kind")).SelectedValue.Replace("'", "''") + "', UserNo = N'" + ((TextBox)e.Item.FindControl("tbx_UserNo")).Text.Trim().Replace("'", "''") + "' WHERE UserName = N'" + DGUserData.DataKeys[e.Item.ItemIndex].ToString().Replace("'", "''") + "'");
+				Lib.ExecSql("UPDATE system_UserDetail SET TrueName = @TrueName, Kind = @Kind, UserNo = @UserNo WHERE UserName = @UserName", new SqlParameter("@TrueName", ((TextBox)e.Item.FindControl("tbx_TrueName")).Text.Trim()), new SqlParameter("@Kind", ((DropDownList)e.Item.FindControl("ddl_Kind")).SelectedValue), new SqlParameter("@UserNo", ((TextBox)e.Item.FindControl("tbx_UserNo")).Text.Trim()), new SqlParameter("@UserName", DGUserData.DataKeys[e.Item.ItemIndex].ToString()));
 				DGUserData.EditItemIndex = -1;
 				DGUserData_DataBind();
 				lblMessage.Font.Size = FontUnit.Point(10);

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Web;
 using System.Web.Security;
@@ -23,8 +24,8 @@ namespace Web.App.Sys
         protected void FormView1_ItemInserting(object sender, FormViewInsertEventArgs e)
         {
             //插入时自动填充编号
-            string parentCode = Convert.ToString(Request["Code"]).Replace("'", "''");
-            DataTable dt = SqlHelper.GetDataBySql("select Code from system_AddressKind  where ParentId='" + parentCode + "' order by Code desc");
+            string parentCode = Convert.ToString(Request["Code"]);
+            DataTable dt = SqlHelper.GetDataBySql("select Code from system_AddressKind  where ParentId=@ParentId order by Code desc", new SqlParameter("@ParentId", parentCode));
             if (dt.Rows.Count > 0)
             {
                 e.Values["Code"] = Public.CreateCode("Space2Char", dt.Rows[0]["Code"].ToString());

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Web;
 using System.Web.Security;
@@ -42,8 +43,8 @@ namespace Web.App.Sys
         {
             
             //插入时自动填充编号
-            string parentCode = Convert.ToString(Request["Code"]).Replace("'", "''");
-            DataTable dt = SqlHelper.GetDataBySql("select Code from system_AddressKind  where ParentId='" + parentCode + "' order by Code desc");
+            string parentCode = Convert.ToString(Request["Code"]);
+            DataTable dt = SqlHelper.GetDataBySql("select Code from system_AddressKind  where ParentId=@ParentId order by Code desc", new SqlParameter("@ParentId", parentCode));
             if (dt.Rows.Count > 0)
             {
                 e.Values["Code"] = Public.CreateCode("Space2Char", dt.Rows[0]["Code"].ToString());
@@ -104,8 +105,8 @@ namespace Web.App.Sys
         protected void FormView1_ItemDeleting(object sender, FormViewDeleteEventArgs e)
         {
             //////检测元素中是否有元素，有的话不能直接删除
-            string code = Convert.ToString(e.Keys["Code"]).Replace("'", "''");
-            var t = Convert.ToInt32(SqlHelper.ExecuteScalarByParams("select count(*) from system_AddressKind where ParentId='" + code + "'"));
+            string code = Convert.ToString(e.Keys["Code"]);
+            var t = Convert.ToInt32(SqlHelper.ExecuteScalarByParams("select count(*) from system_AddressKind where ParentId=@ParentId", new SqlParameter("@ParentId", code)));
             if (t > 0)
             {
                 e.Cancel = true;

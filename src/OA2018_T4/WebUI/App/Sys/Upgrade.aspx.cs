@@ -242,7 +242,7 @@ namespace Web.App.Sys
 
                 if (err_db.Length > 0)
                 {
-                    Lib.ExecSql("update system_Upgrade set Censor=0 where Version='" + ((System.Web.UI.WebControls.TextBox)((System.Web.UI.WebControls.FormView)FormView1).FindControl("VersionTextBox")).Text.Trim().Replace("'", "''") + "'");
+                    Lib.ExecSql("update system_Upgrade set Censor=0 where Version=@Version", new SqlParameter("@Version", ((System.Web.UI.WebControls.TextBox)((System.Web.UI.WebControls.FormView)FormView1).FindControl("VersionTextBox")).Text.Trim()));
                     throw new Exception("下列语句执行未成功：\r\n" + err_db.ToString());
                 }
             }
